@@ -1,0 +1,10 @@
+using TalnoTec.Xml;
+namespace Svg
+{
+    public partial class SvgDocument : Implementation
+    {
+        public partial class SvgElements
+        {
+        }
+    }
+}
