@@ -93,7 +93,7 @@ namespace schemas_microsoft_com.wix.Installer
 
                 public virtual W.Elements.ShortcutProperty this[Comment Comment] { get { Add(Comment); return this; } }
                 public virtual W.Elements.ShortcutProperty this[String Text] { get { Add(Text); return this; } }
-                public virtual W.Elements.ShortcutProperty this[Text Text] { get { Add(Text); return this; } }
+                public virtual W.Elements.ShortcutProperty this[TalnoTec.Xml.Linked.Text Text] { get { Add(Text); return this; } }
             }
 
             /// <summary>
@@ -416,7 +416,7 @@ namespace schemas_microsoft_com.wix.Installer
                 /// overload pass their argument to Add.
                 /// </summary>
                 public virtual W.Elements.RegistryValue this[String Text] { get { Add(Text); return this; } }
-                public virtual W.Elements.RegistryValue this[Text Text] { get { Add(Text); return this; } }
+                public virtual W.Elements.RegistryValue this[TalnoTec.Xml.Linked.Text Text] { get { Add(Text); return this; } }
                 public virtual void Add(W.Elements.Permission Permission) { AddLinkedNodeOptional(Permission); }
                 public virtual void Add(IEnumerable<W.Elements.Permission> Permission) { AddElementList(Permission); }
                 public virtual void Add(W.Elements.PermissionEx PermissionEx) { AddLinkedNodeOptional(PermissionEx); }

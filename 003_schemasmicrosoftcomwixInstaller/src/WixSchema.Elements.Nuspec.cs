@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using TalnoTec.Xml;
 using TalnoTec.Xml.Linked;
+using Element = TalnoTec.Xml.Linked.Element;
 
 namespace schemas_microsoft_com.wix.Installer
 {
@@ -10,6 +11,19 @@ namespace schemas_microsoft_com.wix.Installer
         {
             public partial class Feature : Element.NotMixed
             {
+                internal Feature(Implementation Implementation, string Id, string Level, string Absent = null, string AllowAdvertise = null, string ConfigurableDirectory = null, string Description = null, string Display = null, string InstallDefault = null, string Title = null, string TypicalDefault = null) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "Feature");
+                    AddRequiredAttribute("Id", Id);
+                    AddRequiredAttribute("Level", Level);
+                    AddOptionalAttribute("Absent", Absent);
+                    AddOptionalAttribute("AllowAdvertise", AllowAdvertise);
+                    AddOptionalAttribute("ConfigurableDirectory", ConfigurableDirectory);
+                    AddOptionalAttribute("Description", Description);
+                    AddOptionalAttribute("Display", Display);
+                    AddOptionalAttribute("InstallDefault", InstallDefault);
+                    AddOptionalAttribute("Title", Title);
+                    AddOptionalAttribute("TypicalDefault", TypicalDefault);
+                }
                 /// <summary>
                 /// The indexers allow nested construction in one expression: each one appends its
                 /// argument as a child and returns this same Feature, so e.g. feature[a][b] adds a
@@ -537,6 +551,266 @@ namespace schemas_microsoft_com.wix.Installer
                     AddOptionalAttribute("Sequence", Sequence);
                     AddOptionalAttribute("Suppress", Suppress);
                 }
+            }
+        }
+    }
+
+    public partial class WixSchema : Implementation
+    {
+        public partial class Elements
+        {
+            /// <summary>
+            /// The other part of Feature: its component children and the single Condition.
+            /// </summary>
+            public partial class Feature
+            {
+                public virtual Feature this[Component Component] { get { Add(Component); return this; } }
+                public virtual Feature this[IEnumerable<Component> Component] { get { Add(Component); return this; } }
+                public virtual Feature this[ComponentGroupRef ComponentGroupRef] { get { Add(ComponentGroupRef); return this; } }
+                public virtual Feature this[IEnumerable<ComponentGroupRef> ComponentGroupRef] { get { Add(ComponentGroupRef); return this; } }
+                public virtual Feature this[ComponentRef ComponentRef] { get { Add(ComponentRef); return this; } }
+                public virtual Feature this[IEnumerable<ComponentRef> ComponentRef] { get { Add(ComponentRef); return this; } }
+                public virtual Feature this[Condition Condition] { get { Add(Condition); return this; } }
+            }
+
+            /// <summary>
+            /// ComponentRef is an empty element with a required Id and an optional Primary.
+            /// </summary>
+            public class ComponentRef : Element.Empty
+            {
+                internal ComponentRef(Implementation Implementation, string Id, string Primary = null) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "ComponentRef");
+                    AddRequiredAttribute("Id", Id);
+                    AddOptionalAttribute("Primary", Primary);
+                }
+            }
+
+            /// <summary>
+            /// ComponentGroupRef is an empty element with a required Id and an optional Primary.
+            /// </summary>
+            public class ComponentGroupRef : Element.Empty
+            {
+                internal ComponentGroupRef(Implementation Implementation, string Id, string Primary = null) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "ComponentGroupRef");
+                    AddRequiredAttribute("Id", Id);
+                    AddOptionalAttribute("Primary", Primary);
+                }
+            }
+
+            /// <summary>
+            /// MergeRef is an empty element with a required Id and an optional Primary.
+            /// </summary>
+            public class MergeRef : Element.Empty
+            {
+                internal MergeRef(Implementation Implementation, string Id, string Primary = null) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "MergeRef");
+                    AddRequiredAttribute("Id", Id);
+                    AddOptionalAttribute("Primary", Primary);
+                }
+            }
+
+            /// <summary>
+            /// IconRef is an empty element whose only attribute is the required Id.
+            /// </summary>
+            public class IconRef : Element.Empty
+            {
+                internal IconRef(Implementation Implementation, string Id) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "IconRef");
+                    AddRequiredAttribute("Id", Id);
+                }
+            }
+
+            /// <summary>
+            /// BinaryRef is an empty element whose only attribute is the required Id.
+            /// </summary>
+            public class BinaryRef : Element.Empty
+            {
+                internal BinaryRef(Implementation Implementation, string Id) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "BinaryRef");
+                    AddRequiredAttribute("Id", Id);
+                }
+            }
+
+            /// <summary>
+            /// ConfigurationData is an empty element; Name and Value are both required.
+            /// </summary>
+            public class ConfigurationData : Element.Empty
+            {
+                internal ConfigurationData(Implementation Implementation, string Name, string Value) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "ConfigurationData");
+                    AddRequiredAttribute("Name", Name);
+                    AddRequiredAttribute("Value", Value);
+                }
+            }
+
+            /// <summary>
+            /// UpgradeVersion is an empty element: Property is required and every version bound or
+            /// flag is an optional string.
+            /// </summary>
+            public class UpgradeVersion : Element.Empty
+            {
+                internal UpgradeVersion(Implementation Implementation, string Property, string Minimum = null, string Maximum = null, string Language = null, string RemoveFeatures = null, string MigrateFeatures = null, string OnlyDetect = null, string IgnoreRemoveFailure = null, string IncludeMinimum = null, string IncludeMaximum = null, string ExcludeLanguages = null) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "UpgradeVersion");
+                    AddRequiredAttribute("Property", Property);
+                    AddOptionalAttribute("Minimum", Minimum);
+                    AddOptionalAttribute("Maximum", Maximum);
+                    AddOptionalAttribute("Language", Language);
+                    AddOptionalAttribute("RemoveFeatures", RemoveFeatures);
+                    AddOptionalAttribute("MigrateFeatures", MigrateFeatures);
+                    AddOptionalAttribute("OnlyDetect", OnlyDetect);
+                    AddOptionalAttribute("IgnoreRemoveFailure", IgnoreRemoveFailure);
+                    AddOptionalAttribute("IncludeMinimum", IncludeMinimum);
+                    AddOptionalAttribute("IncludeMaximum", IncludeMaximum);
+                    AddOptionalAttribute("ExcludeLanguages", ExcludeLanguages);
+                }
+            }
+
+            /// <summary>
+            /// Upgrade takes UpgradeVersion and Property children under its required Id.
+            /// </summary>
+            public class Upgrade : Element.NotMixed
+            {
+                internal Upgrade(Implementation Implementation, string Id) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "Upgrade");
+                    AddRequiredAttribute("Id", Id);
+                }
+                public virtual Upgrade this[UpgradeVersion UpgradeVersion] { get { Add(UpgradeVersion); return this; } }
+                public virtual Upgrade this[IEnumerable<UpgradeVersion> UpgradeVersion] { get { Add(UpgradeVersion); return this; } }
+                public virtual Upgrade this[Property Property] { get { Add(Property); return this; } }
+                public virtual Upgrade this[IEnumerable<Property> Property] { get { Add(Property); return this; } }
+                public virtual Upgrade this[TalnoTec.Xml.Linked.Comment Comment] { get { Add(Comment); return this; } }
+
+                public virtual void Add(UpgradeVersion UpgradeVersion) { AddLinkedNodeOptional(UpgradeVersion); }
+                public virtual void Add(IEnumerable<UpgradeVersion> UpgradeVersion) { AddElementList(UpgradeVersion); }
+                public virtual void Add(Property Property) { AddLinkedNodeOptional(Property); }
+                public virtual void Add(IEnumerable<Property> Property) { AddElementList(Property); }
+            }
+
+            /// <summary>
+            /// Merge takes ConfigurationData children. Id and Language are required.
+            /// </summary>
+            public class Merge : Element.NotMixed
+            {
+                internal Merge(Implementation Implementation, string Id, string Language, string DiskId = null, string FileCompression = null, string SourceFile = null, string src = null) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "Merge");
+                    AddRequiredAttribute("Id", Id);
+                    AddRequiredAttribute("Language", Language);
+                    AddOptionalAttribute("DiskId", DiskId);
+                    AddOptionalAttribute("FileCompression", FileCompression);
+                    AddOptionalAttribute("SourceFile", SourceFile);
+                    AddOptionalAttribute("src", src);
+                }
+                public virtual Merge this[ConfigurationData ConfigurationData] { get { Add(ConfigurationData); return this; } }
+                public virtual Merge this[IEnumerable<ConfigurationData> ConfigurationData] { get { Add(ConfigurationData); return this; } }
+                public virtual Merge this[TalnoTec.Xml.Linked.Comment Comment] { get { Add(Comment); return this; } }
+
+                public virtual void Add(ConfigurationData ConfigurationData) { AddLinkedNodeOptional(ConfigurationData); }
+                public virtual void Add(IEnumerable<ConfigurationData> ConfigurationData) { AddElementList(ConfigurationData); }
+            }
+
+            /// <summary>
+            /// ComponentGroup takes components and references to components and groups.
+            /// </summary>
+            public class ComponentGroup : Element.NotMixed
+            {
+                internal ComponentGroup(Implementation Implementation, string Id) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "ComponentGroup");
+                    AddRequiredAttribute("Id", Id);
+                }
+                public virtual ComponentGroup this[Component Component] { get { Add(Component); return this; } }
+                public virtual ComponentGroup this[IEnumerable<Component> Component] { get { Add(Component); return this; } }
+                public virtual ComponentGroup this[ComponentGroupRef ComponentGroupRef] { get { Add(ComponentGroupRef); return this; } }
+                public virtual ComponentGroup this[IEnumerable<ComponentGroupRef> ComponentGroupRef] { get { Add(ComponentGroupRef); return this; } }
+                public virtual ComponentGroup this[ComponentRef ComponentRef] { get { Add(ComponentRef); return this; } }
+                public virtual ComponentGroup this[IEnumerable<ComponentRef> ComponentRef] { get { Add(ComponentRef); return this; } }
+                public virtual ComponentGroup this[Element.Element Element] { get { Add(Element); return this; } }
+                public virtual ComponentGroup this[IEnumerable<Element.Element> Element] { get { Add(Element); return this; } }
+                public virtual ComponentGroup this[TalnoTec.Xml.Linked.Comment Comment] { get { Add(Comment); return this; } }
+
+                public virtual void Add(Component Component) { AddLinkedNodeOptional(Component); }
+                public virtual void Add(IEnumerable<Component> Component) { AddElementList(Component); }
+                public virtual void Add(ComponentGroupRef ComponentGroupRef) { AddLinkedNodeOptional(ComponentGroupRef); }
+                public virtual void Add(IEnumerable<ComponentGroupRef> ComponentGroupRef) { AddElementList(ComponentGroupRef); }
+                public virtual void Add(ComponentRef ComponentRef) { AddLinkedNodeOptional(ComponentRef); }
+                public virtual void Add(IEnumerable<ComponentRef> ComponentRef) { AddElementList(ComponentRef); }
+                public virtual void Add(Element.Element Element) { AddLinkedNodeOptional(Element); }
+                public virtual void Add(IEnumerable<Element.Element> Element) { AddElementList(Element); }
+            }
+
+            /// <summary>
+            /// Directory takes components, merge modules, symbol paths and nested directories. Id is
+            /// required; the names and sources are optional strings, not checked against each other.
+            /// </summary>
+            public class Directory : Element.NotMixed
+            {
+                internal Directory(Implementation Implementation, string Id, string ComponentGuidGenerationSeed = null, string DiskId = null, string FileSource = null, string LongName = null, string LongSource = null, string Name = null, string ShortName = null, string ShortSourceName = null, string SourceName = null, string src = null) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "Directory");
+                    AddRequiredAttribute("Id", Id);
+                    AddOptionalAttribute("ComponentGuidGenerationSeed", ComponentGuidGenerationSeed);
+                    AddOptionalAttribute("DiskId", DiskId);
+                    AddOptionalAttribute("FileSource", FileSource);
+                    AddOptionalAttribute("LongName", LongName);
+                    AddOptionalAttribute("LongSource", LongSource);
+                    AddOptionalAttribute("Name", Name);
+                    AddOptionalAttribute("ShortName", ShortName);
+                    AddOptionalAttribute("ShortSourceName", ShortSourceName);
+                    AddOptionalAttribute("SourceName", SourceName);
+                    AddOptionalAttribute("src", src);
+                }
+                public virtual Directory this[Component Component] { get { Add(Component); return this; } }
+                public virtual Directory this[IEnumerable<Component> Component] { get { Add(Component); return this; } }
+                public virtual Directory this[Directory Directory] { get { Add(Directory); return this; } }
+                public virtual Directory this[IEnumerable<Directory> Directory] { get { Add(Directory); return this; } }
+                public virtual Directory this[Merge Merge] { get { Add(Merge); return this; } }
+                public virtual Directory this[IEnumerable<Merge> Merge] { get { Add(Merge); return this; } }
+                public virtual Directory this[SymbolPath SymbolPath] { get { Add(SymbolPath); return this; } }
+                public virtual Directory this[IEnumerable<SymbolPath> SymbolPath] { get { Add(SymbolPath); return this; } }
+                public virtual Directory this[Element.Element Element] { get { Add(Element); return this; } }
+                public virtual Directory this[IEnumerable<Element.Element> Element] { get { Add(Element); return this; } }
+                public virtual Directory this[TalnoTec.Xml.Linked.Comment Comment] { get { Add(Comment); return this; } }
+
+                public virtual void Add(Component Component) { AddLinkedNodeOptional(Component); }
+                public virtual void Add(IEnumerable<Component> Component) { AddElementList(Component); }
+                public virtual void Add(Directory Directory) { AddLinkedNodeOptional(Directory); }
+                public virtual void Add(IEnumerable<Directory> Directory) { AddElementList(Directory); }
+                public virtual void Add(Merge Merge) { AddLinkedNodeOptional(Merge); }
+                public virtual void Add(IEnumerable<Merge> Merge) { AddElementList(Merge); }
+                public virtual void Add(SymbolPath SymbolPath) { AddLinkedNodeOptional(SymbolPath); }
+                public virtual void Add(IEnumerable<SymbolPath> SymbolPath) { AddElementList(SymbolPath); }
+                public virtual void Add(Element.Element Element) { AddLinkedNodeOptional(Element); }
+                public virtual void Add(IEnumerable<Element.Element> Element) { AddElementList(Element); }
+            }
+
+            /// <summary>
+            /// DirectoryRef takes the same children as Directory except SymbolPath.
+            /// </summary>
+            public class DirectoryRef : Element.NotMixed
+            {
+                internal DirectoryRef(Implementation Implementation, string Id, string DiskId = null, string FileSource = null, string src = null) {
+                    SetUp(Implementation, "http://schemas.microsoft.com/wix/2006/wi", "DirectoryRef");
+                    AddRequiredAttribute("Id", Id);
+                    AddOptionalAttribute("DiskId", DiskId);
+                    AddOptionalAttribute("FileSource", FileSource);
+                    AddOptionalAttribute("src", src);
+                }
+                public virtual DirectoryRef this[Component Component] { get { Add(Component); return this; } }
+                public virtual DirectoryRef this[IEnumerable<Component> Component] { get { Add(Component); return this; } }
+                public virtual DirectoryRef this[Directory Directory] { get { Add(Directory); return this; } }
+                public virtual DirectoryRef this[IEnumerable<Directory> Directory] { get { Add(Directory); return this; } }
+                public virtual DirectoryRef this[Merge Merge] { get { Add(Merge); return this; } }
+                public virtual DirectoryRef this[IEnumerable<Merge> Merge] { get { Add(Merge); return this; } }
+                public virtual DirectoryRef this[Element.Element Element] { get { Add(Element); return this; } }
+                public virtual DirectoryRef this[IEnumerable<Element.Element> Element] { get { Add(Element); return this; } }
+                public virtual DirectoryRef this[TalnoTec.Xml.Linked.Comment Comment] { get { Add(Comment); return this; } }
+
+                public virtual void Add(Component Component) { AddLinkedNodeOptional(Component); }
+                public virtual void Add(IEnumerable<Component> Component) { AddElementList(Component); }
+                public virtual void Add(Directory Directory) { AddLinkedNodeOptional(Directory); }
+                public virtual void Add(IEnumerable<Directory> Directory) { AddElementList(Directory); }
+                public virtual void Add(Merge Merge) { AddLinkedNodeOptional(Merge); }
+                public virtual void Add(IEnumerable<Merge> Merge) { AddElementList(Merge); }
+                public virtual void Add(Element.Element Element) { AddLinkedNodeOptional(Element); }
+                public virtual void Add(IEnumerable<Element.Element> Element) { AddElementList(Element); }
             }
         }
     }

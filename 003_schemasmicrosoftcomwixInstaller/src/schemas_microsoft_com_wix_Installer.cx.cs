@@ -2,6 +2,7 @@ using System.Xml.XPath;
 using System.Collections.Generic;
 using TalnoTec.Xml;
 using TalnoTec.Xml.Linked;
+using Element = TalnoTec.Xml.Linked.Element;
 
 namespace schemas_microsoft_com.wix.Installer {
   public partial class WixSchema: Implementation {
