@@ -1394,51 +1394,230 @@ namespace schemas_microsoft_com.wix.Installer
                     AddLinkedNodeOptional(IniFile);
                 }
 
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.IniFile> IniFile) { AddElementList(IniFile); }
-                public virtual void Add(WixSchema.Elements.Interface Interface) { AddLinkedNodeOptional(Interface); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.Interface> Interface) { AddElementList(Interface); }
-                public virtual void Add(WixSchema.Elements.IsolateComponent IsolateComponent) { AddLinkedNodeOptional(IsolateComponent); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.IsolateComponent> IsolateComponent) { AddElementList(IsolateComponent); }
-                public virtual void Add(WixSchema.Elements.ODBCDataSource ODBCDataSource) { AddLinkedNodeOptional(ODBCDataSource); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ODBCDataSource> ODBCDataSource) { AddElementList(ODBCDataSource); }
-                public virtual void Add(WixSchema.Elements.ODBCDriver ODBCDriver) { AddLinkedNodeOptional(ODBCDriver); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ODBCDriver> ODBCDriver) { AddElementList(ODBCDriver); }
-                public virtual void Add(WixSchema.Elements.ODBCTranslator ODBCTranslator) { AddLinkedNodeOptional(ODBCTranslator); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ODBCTranslator> ODBCTranslator) { AddElementList(ODBCTranslator); }
-                public virtual void Add(WixSchema.Elements.ProgId ProgId) { AddLinkedNodeOptional(ProgId); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ProgId> ProgId) { AddElementList(ProgId); }
-                public virtual void Add(WixSchema.Elements.Registry Registry) { AddLinkedNodeOptional(Registry); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.Registry> Registry) { AddElementList(Registry); }
-                public virtual void Add(WixSchema.Elements.RegistryKey RegistryKey) { AddLinkedNodeOptional(RegistryKey); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RegistryKey> RegistryKey) { AddElementList(RegistryKey); }
-                public virtual void Add(WixSchema.Elements.RegistryValue RegistryValue) { AddLinkedNodeOptional(RegistryValue); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RegistryValue> RegistryValue) { AddElementList(RegistryValue); }
-                public virtual void Add(WixSchema.Elements.RemoveFile RemoveFile) { AddLinkedNodeOptional(RemoveFile); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RemoveFile> RemoveFile) { AddElementList(RemoveFile); }
-                public virtual void Add(WixSchema.Elements.RemoveFolder RemoveFolder) { AddLinkedNodeOptional(RemoveFolder); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RemoveFolder> RemoveFolder) { AddElementList(RemoveFolder); }
-                public virtual void Add(WixSchema.Elements.RemoveRegistryKey RemoveRegistryKey) { AddLinkedNodeOptional(RemoveRegistryKey); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RemoveRegistryKey> RemoveRegistryKey) { AddElementList(RemoveRegistryKey); }
-                public virtual void Add(WixSchema.Elements.RemoveRegistryValue RemoveRegistryValue) { AddLinkedNodeOptional(RemoveRegistryValue); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RemoveRegistryValue> RemoveRegistryValue) { AddElementList(RemoveRegistryValue); }
-                public virtual void Add(WixSchema.Elements.ReserveCost ReserveCost) { AddLinkedNodeOptional(ReserveCost); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ReserveCost> ReserveCost) { AddElementList(ReserveCost); }
-                public virtual void Add(WixSchema.Elements.ServiceControl ServiceControl) { AddLinkedNodeOptional(ServiceControl); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ServiceControl> ServiceControl) { AddElementList(ServiceControl); }
-                public virtual void Add(WixSchema.Elements.ServiceConfig ServiceConfig) { AddLinkedNodeOptional(ServiceConfig); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ServiceConfig> ServiceConfig) { AddElementList(ServiceConfig); }
-                public virtual void Add(WixSchema.Elements.ServiceConfigFailureActions ServiceConfigFailureActions) { AddLinkedNodeOptional(ServiceConfigFailureActions); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ServiceConfigFailureActions> ServiceConfigFailureActions) { AddElementList(ServiceConfigFailureActions); }
-                public virtual void Add(WixSchema.Elements.ServiceInstall ServiceInstall) { AddLinkedNodeOptional(ServiceInstall); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ServiceInstall> ServiceInstall) { AddElementList(ServiceInstall); }
-                public virtual void Add(WixSchema.Elements.Shortcut Shortcut) { AddLinkedNodeOptional(Shortcut); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.Shortcut> Shortcut) { AddElementList(Shortcut); }
-                public virtual void Add(WixSchema.Elements.SymbolPath SymbolPath) { AddLinkedNodeOptional(SymbolPath); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.SymbolPath> SymbolPath) { AddElementList(SymbolPath); }
-                public virtual void Add(WixSchema.Elements.TypeLib TypeLib) { AddLinkedNodeOptional(TypeLib); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.TypeLib> TypeLib) { AddElementList(TypeLib); }
-                public virtual void Add(TalnoTec.Xml.Linked.Element.Element Element) { AddLinkedNodeOptional(Element); }
-                public virtual void Add(System.Collections.Generic.IEnumerable<TalnoTec.Xml.Linked.Element.Element> Element) { AddElementList(Element); }
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.IniFile> IniFile)
+                {
+                    AddElementList(IniFile);
+                }
+
+                public virtual void Add(WixSchema.Elements.Interface Interface)
+                {
+                    AddLinkedNodeOptional(Interface);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.Interface> Interface)
+                {
+                    AddElementList(Interface);
+                }
+
+                public virtual void Add(WixSchema.Elements.IsolateComponent IsolateComponent)
+                {
+                    AddLinkedNodeOptional(IsolateComponent);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.IsolateComponent> IsolateComponent)
+                {
+                    AddElementList(IsolateComponent);
+                }
+
+                public virtual void Add(WixSchema.Elements.ODBCDataSource ODBCDataSource)
+                {
+                    AddLinkedNodeOptional(ODBCDataSource);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ODBCDataSource> ODBCDataSource)
+                {
+                    AddElementList(ODBCDataSource);
+                }
+
+                public virtual void Add(WixSchema.Elements.ODBCDriver ODBCDriver)
+                {
+                    AddLinkedNodeOptional(ODBCDriver);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ODBCDriver> ODBCDriver)
+                {
+                    AddElementList(ODBCDriver);
+                }
+
+                public virtual void Add(WixSchema.Elements.ODBCTranslator ODBCTranslator)
+                {
+                    AddLinkedNodeOptional(ODBCTranslator);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ODBCTranslator> ODBCTranslator)
+                {
+                    AddElementList(ODBCTranslator);
+                }
+
+                public virtual void Add(WixSchema.Elements.ProgId ProgId)
+                {
+                    AddLinkedNodeOptional(ProgId);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ProgId> ProgId)
+                {
+                    AddElementList(ProgId);
+                }
+
+                public virtual void Add(WixSchema.Elements.Registry Registry)
+                {
+                    AddLinkedNodeOptional(Registry);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.Registry> Registry)
+                {
+                    AddElementList(Registry);
+                }
+
+                public virtual void Add(WixSchema.Elements.RegistryKey RegistryKey)
+                {
+                    AddLinkedNodeOptional(RegistryKey);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RegistryKey> RegistryKey)
+                {
+                    AddElementList(RegistryKey);
+                }
+
+                public virtual void Add(WixSchema.Elements.RegistryValue RegistryValue)
+                {
+                    AddLinkedNodeOptional(RegistryValue);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RegistryValue> RegistryValue)
+                {
+                    AddElementList(RegistryValue);
+                }
+
+                public virtual void Add(WixSchema.Elements.RemoveFile RemoveFile)
+                {
+                    AddLinkedNodeOptional(RemoveFile);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RemoveFile> RemoveFile)
+                {
+                    AddElementList(RemoveFile);
+                }
+
+                public virtual void Add(WixSchema.Elements.RemoveFolder RemoveFolder)
+                {
+                    AddLinkedNodeOptional(RemoveFolder);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RemoveFolder> RemoveFolder)
+                {
+                    AddElementList(RemoveFolder);
+                }
+
+                public virtual void Add(WixSchema.Elements.RemoveRegistryKey RemoveRegistryKey)
+                {
+                    AddLinkedNodeOptional(RemoveRegistryKey);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RemoveRegistryKey> RemoveRegistryKey)
+                {
+                    AddElementList(RemoveRegistryKey);
+                }
+
+                public virtual void Add(WixSchema.Elements.RemoveRegistryValue RemoveRegistryValue)
+                {
+                    AddLinkedNodeOptional(RemoveRegistryValue);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.RemoveRegistryValue> RemoveRegistryValue)
+                {
+                    AddElementList(RemoveRegistryValue);
+                }
+
+                public virtual void Add(WixSchema.Elements.ReserveCost ReserveCost)
+                {
+                    AddLinkedNodeOptional(ReserveCost);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ReserveCost> ReserveCost)
+                {
+                    AddElementList(ReserveCost);
+                }
+
+                public virtual void Add(WixSchema.Elements.ServiceControl ServiceControl)
+                {
+                    AddLinkedNodeOptional(ServiceControl);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ServiceControl> ServiceControl)
+                {
+                    AddElementList(ServiceControl);
+                }
+
+                public virtual void Add(WixSchema.Elements.ServiceConfig ServiceConfig)
+                {
+                    AddLinkedNodeOptional(ServiceConfig);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ServiceConfig> ServiceConfig)
+                {
+                    AddElementList(ServiceConfig);
+                }
+
+                public virtual void Add(WixSchema.Elements.ServiceConfigFailureActions ServiceConfigFailureActions)
+                {
+                    AddLinkedNodeOptional(ServiceConfigFailureActions);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ServiceConfigFailureActions> ServiceConfigFailureActions)
+                {
+                    AddElementList(ServiceConfigFailureActions);
+                }
+
+                public virtual void Add(WixSchema.Elements.ServiceInstall ServiceInstall)
+                {
+                    AddLinkedNodeOptional(ServiceInstall);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.ServiceInstall> ServiceInstall)
+                {
+                    AddElementList(ServiceInstall);
+                }
+
+                public virtual void Add(WixSchema.Elements.Shortcut Shortcut)
+                {
+                    AddLinkedNodeOptional(Shortcut);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.Shortcut> Shortcut)
+                {
+                    AddElementList(Shortcut);
+                }
+
+                public virtual void Add(WixSchema.Elements.SymbolPath SymbolPath)
+                {
+                    AddLinkedNodeOptional(SymbolPath);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.SymbolPath> SymbolPath)
+                {
+                    AddElementList(SymbolPath);
+                }
+
+                public virtual void Add(WixSchema.Elements.TypeLib TypeLib)
+                {
+                    AddLinkedNodeOptional(TypeLib);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<WixSchema.Elements.TypeLib> TypeLib)
+                {
+                    AddElementList(TypeLib);
+                }
+
+                public virtual void Add(TalnoTec.Xml.Linked.Element.Element Element)
+                {
+                    AddLinkedNodeOptional(Element);
+                }
+
+                public virtual void Add(System.Collections.Generic.IEnumerable<TalnoTec.Xml.Linked.Element.Element> Element)
+                {
+                    AddElementList(Element);
+                }
 
                 #endregion
             }
