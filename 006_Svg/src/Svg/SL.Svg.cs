@@ -18,6 +18,87 @@ namespace Svg
 			public partial class pattern : TalnoTec.Xml.Linked.Element.NotMixed
 			{
 				/// <summary>
+				/// Makes a new pattern for the factory method pattern_: width and height have no
+				/// default and are required, every other attribute defaults to null and is left out.
+				/// </summary>
+				internal pattern(TalnoTec.Xml.Implementation Implementation, string width, string height, string id = null, string requiredFeatures = null, string requiredExtensions = null, string systemLanguage = null, string externalResourcesRequired = null, string @class = null, string style = null, string color = null, string color_interpolation = null, string color_rendering = null, string enable_background = null, string flood_color = null, string flood_opacity = null, string fill = null, string fill_opacity = null, string fill_rule = null, string stroke = null, string stroke_dasharray = null, string stroke_dashoffset = null, string stroke_linecap = null, string stroke_linejoin = null, string stroke_miterlimit = null, string stroke_opacity = null, string stroke_width = null, string color_interpolation_filters = null, string font_family = null, string font_size = null, string font_size_adjust = null, string font_stretch = null, string font_style = null, string font_variant = null, string font_weight = null, string stop_color = null, string stop_opacity = null, string clip_path = null, string clip_rule = null, string cursor = null, string display = null, string filter = null, string image_rendering = null, string mask = null, string opacity = null, string pointer_events = null, string shape_rendering = null, string text_rendering = null, string visibility = null, string color_profile = null, string lighting_color = null, string marker_start = null, string marker_mid = null, string marker_end = null, string alignment_baseline = null, string baseline_shift = null, string direction = null, string dominant_baseline = null, string glyph_orientation_horizontal = null, string glyph_orientation_vertical = null, string letter_spacing = null, string text_anchor = null, string text_decoration = null, string unicode_bidi = null, string word_spacing = null, string writing_mode = null, string clip = null, string overflow = null, string viewBox = null, string preserveAspectRatio = null, string patternUnits = null, string patternTransform = null, string x = null, string y = null)
+				{
+					SetUp(Implementation, "http://www.w3.org/2000/svg", "pattern");
+					AddRequiredAttribute("width", width);
+					AddRequiredAttribute("height", height);
+					AddOptionalAttribute("id", id);
+					AddOptionalAttribute("requiredFeatures", requiredFeatures);
+					AddOptionalAttribute("requiredExtensions", requiredExtensions);
+					AddOptionalAttribute("systemLanguage", systemLanguage);
+					AddOptionalAttribute("externalResourcesRequired", externalResourcesRequired);
+					AddOptionalAttribute("class", @class);
+					AddOptionalAttribute("style", style);
+					AddOptionalAttribute("color", color);
+					AddOptionalAttribute("color-interpolation", color_interpolation);
+					AddOptionalAttribute("color-rendering", color_rendering);
+					AddOptionalAttribute("enable-background", enable_background);
+					AddOptionalAttribute("flood-color", flood_color);
+					AddOptionalAttribute("flood-opacity", flood_opacity);
+					AddOptionalAttribute("fill", fill);
+					AddOptionalAttribute("fill-opacity", fill_opacity);
+					AddOptionalAttribute("fill-rule", fill_rule);
+					AddOptionalAttribute("stroke", stroke);
+					AddOptionalAttribute("stroke-dasharray", stroke_dasharray);
+					AddOptionalAttribute("stroke-dashoffset", stroke_dashoffset);
+					AddOptionalAttribute("stroke-linecap", stroke_linecap);
+					AddOptionalAttribute("stroke-linejoin", stroke_linejoin);
+					AddOptionalAttribute("stroke-miterlimit", stroke_miterlimit);
+					AddOptionalAttribute("stroke-opacity", stroke_opacity);
+					AddOptionalAttribute("stroke-width", stroke_width);
+					AddOptionalAttribute("color-interpolation-filters", color_interpolation_filters);
+					AddOptionalAttribute("font-family", font_family);
+					AddOptionalAttribute("font-size", font_size);
+					AddOptionalAttribute("font-size-adjust", font_size_adjust);
+					AddOptionalAttribute("font-stretch", font_stretch);
+					AddOptionalAttribute("font-style", font_style);
+					AddOptionalAttribute("font-variant", font_variant);
+					AddOptionalAttribute("font-weight", font_weight);
+					AddOptionalAttribute("stop-color", stop_color);
+					AddOptionalAttribute("stop-opacity", stop_opacity);
+					AddOptionalAttribute("clip-path", clip_path);
+					AddOptionalAttribute("clip-rule", clip_rule);
+					AddOptionalAttribute("cursor", cursor);
+					AddOptionalAttribute("display", display);
+					AddOptionalAttribute("filter", filter);
+					AddOptionalAttribute("image-rendering", image_rendering);
+					AddOptionalAttribute("mask", mask);
+					AddOptionalAttribute("opacity", opacity);
+					AddOptionalAttribute("pointer-events", pointer_events);
+					AddOptionalAttribute("shape-rendering", shape_rendering);
+					AddOptionalAttribute("text-rendering", text_rendering);
+					AddOptionalAttribute("visibility", visibility);
+					AddOptionalAttribute("color-profile", color_profile);
+					AddOptionalAttribute("lighting-color", lighting_color);
+					AddOptionalAttribute("marker-start", marker_start);
+					AddOptionalAttribute("marker-mid", marker_mid);
+					AddOptionalAttribute("marker-end", marker_end);
+					AddOptionalAttribute("alignment-baseline", alignment_baseline);
+					AddOptionalAttribute("baseline-shift", baseline_shift);
+					AddOptionalAttribute("direction", direction);
+					AddOptionalAttribute("dominant-baseline", dominant_baseline);
+					AddOptionalAttribute("glyph-orientation-horizontal", glyph_orientation_horizontal);
+					AddOptionalAttribute("glyph-orientation-vertical", glyph_orientation_vertical);
+					AddOptionalAttribute("letter-spacing", letter_spacing);
+					AddOptionalAttribute("text-anchor", text_anchor);
+					AddOptionalAttribute("text-decoration", text_decoration);
+					AddOptionalAttribute("unicode-bidi", unicode_bidi);
+					AddOptionalAttribute("word-spacing", word_spacing);
+					AddOptionalAttribute("writing-mode", writing_mode);
+					AddOptionalAttribute("clip", clip);
+					AddOptionalAttribute("overflow", overflow);
+					AddOptionalAttribute("viewBox", viewBox);
+					AddOptionalAttribute("preserveAspectRatio", preserveAspectRatio);
+					AddOptionalAttribute("patternUnits", patternUnits);
+					AddOptionalAttribute("patternTransform", patternTransform);
+					AddOptionalAttribute("x", x);
+					AddOptionalAttribute("y", y);
+				}
+				/// <summary>
 				/// Chaining entry for defs: in p[defs][path], defs is added first and then path,
 				/// and both reads yield the same pattern object, so one expression can build a
 				/// whole child list. Every other single-element indexer below has this same shape.

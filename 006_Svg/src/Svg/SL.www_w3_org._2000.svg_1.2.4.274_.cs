@@ -12,6 +12,7 @@ namespace Svg {
 	using System.Collections.Generic;
 	using TalnoTec.Xml;
 	using TalnoTec.Xml.Linked;
+	using Element = TalnoTec.Xml.Linked.Element;
 
 	public partial class SvgDocument : Implementation {
 

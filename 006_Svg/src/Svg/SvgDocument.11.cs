@@ -540,6 +540,107 @@ namespace Svg
         /// is the textPath type that the text element's Add(textPath) accepts.
         /// </summary>
         internal textPath(TalnoTec.Xml.Linked.Element.Mixed Part0) { this.SetUp(Part0); }
+        /// <summary>
+        /// Makes a new path-text element for the factory members textPath and textPath_. Every
+        /// attribute defaults to null, so the property passes the document alone.
+        /// </summary>
+        internal textPath(
+          Implementation Implementation,
+          string id = null, string requiredFeatures = null, string requiredExtensions = null,
+          string systemLanguage = null, string externalResourcesRequired = null, string @class = null,
+          string style = null, string fill = null, string fill_opacity = null, string fill_rule = null,
+          string stroke = null, string stroke_dasharray = null, string stroke_dashoffset = null,
+          string stroke_linecap = null, string stroke_linejoin = null, string stroke_miterlimit = null,
+          string stroke_opacity = null, string stroke_width = null, string font_family = null,
+          string font_size = null, string font_size_adjust = null, string font_stretch = null,
+          string font_style = null, string font_variant = null, string font_weight = null,
+          string clip_path = null, string clip_rule = null, string cursor = null, string display = null,
+          string filter = null, string image_rendering = null, string mask = null, string opacity = null,
+          string pointer_events = null, string shape_rendering = null, string text_rendering = null,
+          string visibility = null, string alignment_baseline = null, string baseline_shift = null,
+          string direction = null, string dominant_baseline = null,
+          string glyph_orientation_horizontal = null, string glyph_orientation_vertical = null,
+          string letter_spacing = null, string text_anchor = null, string text_decoration = null,
+          string unicode_bidi = null, string word_spacing = null, string onfocusin = null,
+          string onfocusout = null, string onactivate = null, string onclick = null,
+          string onmousedown = null, string onmouseup = null, string onmouseover = null,
+          string onmousemove = null, string onmouseout = null, string onload = null,
+          string startOffset = null, string textLength = null, string lengthAdjust = null,
+          string method = null, string spacing = null
+          )
+        {
+          this.SetUp(Implementation, "http://www.w3.org/2000/svg", "textPath");
+          this.AddOptionalAttribute("id",id);
+          this.AddOptionalAttribute("requiredFeatures",requiredFeatures);
+          this.AddOptionalAttribute("requiredExtensions",requiredExtensions);
+          this.AddOptionalAttribute("systemLanguage",systemLanguage);
+          this.AddOptionalAttribute("externalResourcesRequired",externalResourcesRequired);
+          this.AddOptionalAttribute("class",@class);
+          this.AddOptionalAttribute("style",style);
+          this.AddOptionalAttribute("fill",fill);
+          this.AddOptionalAttribute("fill-opacity",fill_opacity);
+          this.AddOptionalAttribute("fill-rule",fill_rule);
+          this.AddOptionalAttribute("stroke",stroke);
+          this.AddOptionalAttribute("stroke-dasharray",stroke_dasharray);
+          this.AddOptionalAttribute("stroke-dashoffset",stroke_dashoffset);
+          this.AddOptionalAttribute("stroke-linecap",stroke_linecap);
+          this.AddOptionalAttribute("stroke-linejoin",stroke_linejoin);
+          this.AddOptionalAttribute("stroke-miterlimit",stroke_miterlimit);
+          this.AddOptionalAttribute("stroke-opacity",stroke_opacity);
+          this.AddOptionalAttribute("stroke-width",stroke_width);
+          this.AddOptionalAttribute("font-family",font_family);
+          this.AddOptionalAttribute("font-size",font_size);
+          this.AddOptionalAttribute("font-size-adjust",font_size_adjust);
+          this.AddOptionalAttribute("font-stretch",font_stretch);
+          this.AddOptionalAttribute("font-style",font_style);
+          this.AddOptionalAttribute("font-variant",font_variant);
+          this.AddOptionalAttribute("font-weight",font_weight);
+          this.AddOptionalAttribute("clip-path",clip_path);
+          this.AddOptionalAttribute("clip-rule",clip_rule);
+          this.AddOptionalAttribute("cursor",cursor);
+          this.AddOptionalAttribute("display",display);
+          this.AddOptionalAttribute("filter",filter);
+          this.AddOptionalAttribute("image-rendering",image_rendering);
+          this.AddOptionalAttribute("mask",mask);
+          this.AddOptionalAttribute("opacity",opacity);
+          this.AddOptionalAttribute("pointer-events",pointer_events);
+          this.AddOptionalAttribute("shape-rendering",shape_rendering);
+          this.AddOptionalAttribute("text-rendering",text_rendering);
+          this.AddOptionalAttribute("visibility",visibility);
+          this.AddOptionalAttribute("alignment-baseline",alignment_baseline);
+          this.AddOptionalAttribute("baseline-shift",baseline_shift);
+          this.AddOptionalAttribute("direction",direction);
+          this.AddOptionalAttribute("dominant-baseline",dominant_baseline);
+          this.AddOptionalAttribute("glyph-orientation-horizontal",glyph_orientation_horizontal);
+          this.AddOptionalAttribute("glyph-orientation-vertical",glyph_orientation_vertical);
+          this.AddOptionalAttribute("letter-spacing",letter_spacing);
+          this.AddOptionalAttribute("text-anchor",text_anchor);
+          this.AddOptionalAttribute("text-decoration",text_decoration);
+          this.AddOptionalAttribute("unicode-bidi",unicode_bidi);
+          this.AddOptionalAttribute("word-spacing",word_spacing);
+          this.AddOptionalAttribute("onfocusin",onfocusin);
+          this.AddOptionalAttribute("onfocusout",onfocusout);
+          this.AddOptionalAttribute("onactivate",onactivate);
+          this.AddOptionalAttribute("onclick",onclick);
+          this.AddOptionalAttribute("onmousedown",onmousedown);
+          this.AddOptionalAttribute("onmouseup",onmouseup);
+          this.AddOptionalAttribute("onmouseover",onmouseover);
+          this.AddOptionalAttribute("onmousemove",onmousemove);
+          this.AddOptionalAttribute("onmouseout",onmouseout);
+          this.AddOptionalAttribute("onload",onload);
+          this.AddOptionalAttribute("startOffset",startOffset);
+          this.AddOptionalAttribute("textLength",textLength);
+          this.AddOptionalAttribute("lengthAdjust",lengthAdjust);
+          this.AddOptionalAttribute("method",method);
+          this.AddOptionalAttribute("spacing",spacing);
+        }
+        /// <summary>
+        /// Text and comments are appended in call order and the same element is returned, as on
+        /// the span, so path text is written as textPath["text"].
+        /// </summary>
+        public virtual textPath this[Comment Comment] { get { Add(Comment); return this; } }
+        public virtual textPath this[string Text] { get { Add(Text); return this; } }
+        public virtual textPath this[Text Text] { get { Add(Text); return this; } }
 
       }// class textPath
 #endregion // textPath

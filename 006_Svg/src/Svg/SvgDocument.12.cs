@@ -1202,6 +1202,73 @@ namespace Svg
 						return new SvgDocument.SvgElements.color_profile.ColorProfileWithMetadata(this, metadata);
 					}
 				}
+			
+				/// <summary>
+				/// Stage after a desc child; title and metadata may still follow, as on cursor.
+				/// </summary>
+				public class ColorProfileWithDesc:NotMixed{
+					internal ColorProfileWithDesc(NotMixed Part0, Element Element){
+						base.SetUp(Part0, Element);
+					}
+					public virtual ColorProfileWithTitle this[SvgDocument.SvgElements.title title]{
+						get{
+							return new ColorProfileWithTitle(this, title);
+						}
+					}
+					public virtual ColorProfileWithMetadata this[SvgDocument.SvgElements.metadata metadata]{
+						get{
+							return new ColorProfileWithMetadata(this, metadata);
+						}
+					}
+					public virtual ColorProfileWithDesc this[Comment Comment]{
+						get{
+							Add(Comment);
+							return this;
+						}
+					}
+					public static implicit operator SvgDocument.SvgElements.color_profile(ColorProfileWithDesc part){
+						return new SvgDocument.SvgElements.color_profile(part);
+					}
+				}
+				/// <summary>
+				/// Stage after a title; only metadata may still follow.
+				/// </summary>
+				public class ColorProfileWithTitle:NotMixed{
+					internal ColorProfileWithTitle(NotMixed Part0, Element Element){
+						base.SetUp(Part0, Element);
+					}
+					public virtual ColorProfileWithMetadata this[SvgDocument.SvgElements.metadata metadata]{
+						get{
+							return new ColorProfileWithMetadata(this, metadata);
+						}
+					}
+					public virtual ColorProfileWithTitle this[Comment Comment]{
+						get{
+							Add(Comment);
+							return this;
+						}
+					}
+					public static implicit operator SvgDocument.SvgElements.color_profile(ColorProfileWithTitle part){
+						return new SvgDocument.SvgElements.color_profile(part);
+					}
+				}
+				/// <summary>
+				/// Final stage: after metadata only comments may follow.
+				/// </summary>
+				public class ColorProfileWithMetadata:NotMixed{
+					internal ColorProfileWithMetadata(NotMixed Part0, Element Element){
+						base.SetUp(Part0, Element);
+					}
+					public virtual ColorProfileWithMetadata this[Comment Comment]{
+						get{
+							Add(Comment);
+							return this;
+						}
+					}
+					public static implicit operator SvgDocument.SvgElements.color_profile(ColorProfileWithMetadata part){
+						return new SvgDocument.SvgElements.color_profile(part);
+					}
+				}
 			}
 		}
 	}

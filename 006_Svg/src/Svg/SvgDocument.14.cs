@@ -12,6 +12,7 @@
 using TalnoTec.Xml;
 using TalnoTec.Xml.Linked;
 using TalnoTec.Xml.Linked.Element;
+using Linked = TalnoTec.Xml.Linked;
 
 namespace Svg
 {

@@ -1374,14 +1374,14 @@ namespace Svg
 
         /// <summary>
         /// Unlike symbol's indexers, these do not return this. Each one builds a new stage object
-        /// from this element (Part0) and the child (Part1), and the returned type decides which
+        /// from this element (Part0) and the child (Element), and the returned type decides which
         /// indexers the next step of the chain may use.
         /// </summary>
         public virtual UseAfterDesc this[Description desc]
         {
           get
           {
-            return new UseAfterDesc(Part0: this, Part1: desc);
+            return new UseAfterDesc(Part0: this, Element: desc);
           }
         }
 
@@ -1394,31 +1394,31 @@ namespace Svg
         {
           get
           {
-            return new UseAfterTitle(Part0: this, Part1: title);
+            return new UseAfterTitle(Part0: this, Element: title);
           }
         }
 
         /// <summary>
         /// Metadata and every animation kind lead to the same UseContent stage type, through its
-        /// constructor that takes Part0 and Part1.
+        /// constructor that takes Part0 and Element.
         /// </summary>
         public virtual UseContent this[metadata metadata]
         {
           get
           {
-            return new UseContent(Part0: this, Part1: metadata);
+            return new UseContent(Part0: this, Element: metadata);
           }
         }
 
         /// <summary>
-        /// Part1 is typed by the child, so UseContent must have a constructor that accepts each of
-        /// these child types for the calls to compile.
+        /// The child goes to UseContent's Element parameter, which takes any element, so one
+        /// constructor serves each of these child types.
         /// </summary>
         public virtual UseContent this[animate animate]
         {
           get
           {
-            return new UseContent(Part0: this, Part1: animate);
+            return new UseContent(Part0: this, Element: animate);
           }
         }
 
@@ -1426,7 +1426,7 @@ namespace Svg
         {
           get
           {
-            return new UseContent(Part0: this, Part1: @set);
+            return new UseContent(Part0: this, Element: @set);
           }
         }
 
@@ -1434,7 +1434,7 @@ namespace Svg
         {
           get
           {
-            return new UseContent(Part0: this, Part1: animateMotion);
+            return new UseContent(Part0: this, Element: animateMotion);
           }
         }
 
@@ -1442,7 +1442,7 @@ namespace Svg
         {
           get
           {
-            return new UseContent(Part0: this, Part1: animateColor);
+            return new UseContent(Part0: this, Element: animateColor);
           }
         }
 
@@ -1450,7 +1450,7 @@ namespace Svg
         {
           get
           {
-            return new UseContent(Part0: this, Part1: animateTransform);
+            return new UseContent(Part0: this, Element: animateTransform);
           }
         }
 

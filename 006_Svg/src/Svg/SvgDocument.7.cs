@@ -8,6 +8,7 @@
  * switch.
  */
 using TalnoTec.Xml.Linked;
+using Element = TalnoTec.Xml.Linked.Element;
 using System.Collections.Generic;
 
 namespace Svg
