@@ -16,6 +16,19 @@ namespace www_w3_org.Spec1999.xhtml
             public partial class Ruby : TalnoTec.Xml.Linked.Element.NotMixed
             {
                 /// <summary>
+                /// Used by the ruby stages: Part0 is the stage so far and Element, when given, is
+                /// the child that completes the ruby.
+                /// </summary>
+                internal Ruby(TalnoTec.Xml.Linked.Element.NotMixed Part0)
+                {
+                    base.SetUp(Part0);
+                }
+
+                internal Ruby(TalnoTec.Xml.Linked.Element.NotMixed Part0, TalnoTec.Xml.Linked.Element.Element Element)
+                {
+                    base.SetUp(Part0, Element);
+                }
+                /// <summary>
                 /// ruby end
                 /// </summary>
                 public partial class RubyEnd : TalnoTec.Xml.Linked.Element.NotMixed
@@ -1579,9 +1592,378 @@ namespace www_w3_org.Spec1999.xhtml
                 /// <param name="b">b</param>
                 public virtual void Add(Bold b)
                 {
-                    // This is the last Add overload in this part. Its indexers above, for one b
-                    // and for a sequence of them, both forward to Add with their own argument.
+                    // Its indexers above, for one b and for a sequence of them, both forward to
+                    // Add with their own argument.
                     AddLinkedNodeOptional(b);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="b">The bs</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<Bold> b)
+                {
+                    AddElementList(b);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="big">big</param>
+                public virtual void Add(BigText big)
+                {
+                    AddLinkedNodeOptional(big);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="big">The bigs</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<BigText> big)
+                {
+                    AddElementList(big);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="small">small</param>
+                public virtual void Add(small small)
+                {
+                    AddLinkedNodeOptional(small);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="small">The smalls</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<small> small)
+                {
+                    AddElementList(small);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="sub">sub</param>
+                public virtual void Add(Subscript sub)
+                {
+                    AddLinkedNodeOptional(sub);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="sub">The subs</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<Subscript> sub)
+                {
+                    AddElementList(sub);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="sup">sup</param>
+                public virtual void Add(Superscript sup)
+                {
+                    AddLinkedNodeOptional(sup);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="sup">The sups</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<Superscript> sup)
+                {
+                    AddElementList(sup);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="bdo">bdo</param>
+                public virtual void Add(BidiOverride bdo)
+                {
+                    AddLinkedNodeOptional(bdo);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="bdo">The bdos</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<BidiOverride> bdo)
+                {
+                    AddElementList(bdo);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="a">a</param>
+                public virtual void Add(Anchor a)
+                {
+                    AddLinkedNodeOptional(a);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="a">The as</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<Anchor> a)
+                {
+                    AddElementList(a);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="img">img</param>
+                public virtual void Add(Image img)
+                {
+                    AddLinkedNodeOptional(img);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="img">The imgs</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<Image> img)
+                {
+                    AddElementList(img);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="video">video</param>
+                public virtual void Add(video video)
+                {
+                    AddLinkedNodeOptional(video);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="video">The videos</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<video> video)
+                {
+                    AddElementList(video);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="map">map</param>
+                public virtual void Add(ImageMap map)
+                {
+                    AddLinkedNodeOptional(map);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="map">The maps</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<ImageMap> map)
+                {
+                    AddElementList(map);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="@object">@object</param>
+                public virtual void Add(@object @object)
+                {
+                    AddLinkedNodeOptional(@object);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="@object">The @objects</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<@object> @object)
+                {
+                    AddElementList(@object);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="input">input</param>
+                public virtual void Add(input input)
+                {
+                    AddLinkedNodeOptional(input);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="input">The inputs</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<input> input)
+                {
+                    AddElementList(input);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="select">select</param>
+                public virtual void Add(select select)
+                {
+                    AddLinkedNodeOptional(select);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="select">The selects</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<select> select)
+                {
+                    AddElementList(select);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="textarea">textarea</param>
+                public virtual void Add(textarea textarea)
+                {
+                    AddLinkedNodeOptional(textarea);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="textarea">The textareas</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<textarea> textarea)
+                {
+                    AddElementList(textarea);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="label">label</param>
+                public virtual void Add(label label)
+                {
+                    AddLinkedNodeOptional(label);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="label">The labels</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<label> label)
+                {
+                    AddElementList(label);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="button">button</param>
+                public virtual void Add(button button)
+                {
+                    AddLinkedNodeOptional(button);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="button">The buttons</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<button> button)
+                {
+                    AddElementList(button);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="ruby">ruby</param>
+                public virtual void Add(Ruby ruby)
+                {
+                    AddLinkedNodeOptional(ruby);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="ruby">The rubys</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<Ruby> ruby)
+                {
+                    AddElementList(ruby);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="ins">ins</param>
+                public virtual void Add(Insertion ins)
+                {
+                    AddLinkedNodeOptional(ins);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="ins">The inss</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<Insertion> ins)
+                {
+                    AddElementList(ins);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="del">del</param>
+                public virtual void Add(Deletion del)
+                {
+                    AddLinkedNodeOptional(del);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="del">The dels</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<Deletion> del)
+                {
+                    AddElementList(del);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="script">script</param>
+                public virtual void Add(script script)
+                {
+                    AddLinkedNodeOptional(script);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="script">The scripts</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<script> script)
+                {
+                    AddElementList(script);
+                }
+
+                /// <summary>
+                /// Add Element
+                /// </summary>
+                /// <param name="noscript">noscript</param>
+                public virtual void Add(noscript noscript)
+                {
+                    AddLinkedNodeOptional(noscript);
+                }
+
+                /// <summary>
+                /// Add Elements
+                /// </summary>
+                /// <param name="noscript">The noscripts</param>
+                public virtual void Add(System.Collections.Generic.IEnumerable<noscript> noscript)
+                {
+                    AddElementList(noscript);
                 }
 
 

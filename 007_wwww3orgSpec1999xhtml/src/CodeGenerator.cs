@@ -2,6 +2,7 @@ namespace www_w3_org.Spec1999.xhtml
 {
 	using TalnoTec.Xml;
 	using TalnoTec.Xml.Linked;
+	using Element = TalnoTec.Xml.Linked.Element;
 	using System;
 	using System.Collections.Generic;
     using System.Collections;
@@ -9,6 +10,25 @@ namespace www_w3_org.Spec1999.xhtml
 	{
 		public partial class Elements {
 public partial class DefinitionDescription : Element.Mixed {
+internal DefinitionDescription(Implementation Implementation, string id = null, string @class = null, string title = null, string dir = null, string lang = null, string style = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null) {
+SetUp(Implementation, "http://www.w3.org/1999/xhtml", "dd");
+AddOptionalAttribute("id", id);
+AddOptionalAttribute("class", @class);
+AddOptionalAttribute("title", title);
+AddOptionalAttribute("dir", dir);
+AddOptionalAttribute("lang", lang);
+AddOptionalAttribute("style", style);
+AddOptionalAttribute("onclick", onclick);
+AddOptionalAttribute("ondblclick", ondblclick);
+AddOptionalAttribute("onmousedown", onmousedown);
+AddOptionalAttribute("onmouseup", onmouseup);
+AddOptionalAttribute("onmouseover", onmouseover);
+AddOptionalAttribute("onmousemove", onmousemove);
+AddOptionalAttribute("onmouseout", onmouseout);
+AddOptionalAttribute("onkeypress", onkeypress);
+AddOptionalAttribute("onkeydown", onkeydown);
+AddOptionalAttribute("onkeyup", onkeyup);
+}
 /// <summary>
 /// Each indexer getter changes the element: it appends its argument as a child and returns this, so
 /// calls can be chained as dd[a][b][c]. Children appear in the order the indexers are evaluated.

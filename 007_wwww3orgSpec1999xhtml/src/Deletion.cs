@@ -3,6 +3,34 @@ namespace www_w3_org.Spec1999.xhtml {
         public partial class Elements {
             public partial class Deletion : TalnoTec.Xml.Linked.Element.Mixed {
                 /// <summary>
+                /// Builds one `del` element, with the same attributes as `ins`: the 16 common ones,
+                /// then cite and datetime. A null argument is left out.
+                /// </summary>
+                internal Deletion(TalnoTec.Xml.Implementation Implementation, string id = null, string @class = null, string title = null, string dir = null, string lang = null, string style = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null, string cite = null, string datetime = null) {
+                    SetUp(Implementation, "http://www.w3.org/1999/xhtml", "del");
+                    AddOptionalAttribute("id", id);
+                    AddOptionalAttribute("class", @class);
+                    AddOptionalAttribute("title", title);
+                    AddOptionalAttribute("dir", dir);
+                    AddOptionalAttribute("lang", lang);
+                    AddOptionalAttribute("style", style);
+                    AddOptionalAttribute("onclick", onclick);
+                    AddOptionalAttribute("ondblclick", ondblclick);
+                    AddOptionalAttribute("onmousedown", onmousedown);
+                    AddOptionalAttribute("onmouseup", onmouseup);
+                    AddOptionalAttribute("onmouseover", onmouseover);
+                    AddOptionalAttribute("onmousemove", onmousemove);
+                    AddOptionalAttribute("onmouseout", onmouseout);
+                    AddOptionalAttribute("onkeypress", onkeypress);
+                    AddOptionalAttribute("onkeydown", onkeydown);
+                    AddOptionalAttribute("onkeyup", onkeyup);
+                    AddOptionalAttribute("cite", cite);
+                    AddOptionalAttribute("datetime", datetime);
+                }
+                public virtual Deletion this[TalnoTec.Xml.Linked.Comment Comment] { get { Add(Comment); return this; } }
+                public virtual Deletion this[string Text] { get { Add(Text); return this; } }
+                public virtual Deletion this[TalnoTec.Xml.Linked.Text Text] { get { Add(Text); return this; } }
+                /// <summary>
                 /// Deletion is a mixed element, so text may sit beside these children. Each
                 /// overload names one permitted child kind, and a child kind with no overload here
                 /// is rejected at compile time rather than when the document is written.

@@ -1,5 +1,6 @@
 using TalnoTec.Xml;
 using TalnoTec.Xml.Linked;
+using Element = TalnoTec.Xml.Linked.Element;
 
 namespace www_w3_org.Spec1999.xhtml
 {

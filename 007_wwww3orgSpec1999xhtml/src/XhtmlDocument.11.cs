@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using TalnoTec.Xml;
 using TalnoTec.Xml.Linked;
+using Element = TalnoTec.Xml.Linked.Element;
 
 namespace www_w3_org.Spec1999.xhtml
 {
@@ -1184,6 +1185,13 @@ namespace www_w3_org.Spec1999.xhtml
 				/// to <see cref="LinkedNode.OuterXml"/> of the current element.
 				/// </summary>
 				public virtual Quotation this[Elements.LineBreak br] { get { this.Add(br); return this; } }
+				public virtual Quotation this[TalnoTec.Xml.Linked.Comment Comment] { get { base.Add(Comment); return this; } }
+				public virtual Quotation this[string Text] { get { base.Add(Text); return this; } }
+				public virtual Quotation this[TalnoTec.Xml.Linked.Text Text] { get { base.Add(Text); return this; } }
+				public virtual void Add(Elements.LineBreak br)
+				{
+					this.AddLinkedNodeOptional(br);
+				}
 			}
 		}
 	}

@@ -13,6 +13,67 @@ namespace www_w3_org.Spec1999.xhtml
             public partial class Anchor : Mixed
             {
                 /// <summary>
+                /// Builds one `a` element: the 16 common attributes, the focus attributes, then
+                /// the link attributes. A null argument is left out.
+                /// </summary>
+                internal Anchor(Implementation Implementation, string id = null, string @class = null, string title = null, string dir = null, string lang = null, string style = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null, string accesskey = null, string tabindex = null, string onfocus = null, string onblur = null, string charset = null, string type = null, string name = null, string href = null, string hreflang = null, string rel = null, string rev = null, string shape = null, string coords = null)
+                {
+                    SetUp(Implementation, "http://www.w3.org/1999/xhtml", "a");
+                    AddOptionalAttribute("id", id);
+                    AddOptionalAttribute("class", @class);
+                    AddOptionalAttribute("title", title);
+                    AddOptionalAttribute("dir", dir);
+                    AddOptionalAttribute("lang", lang);
+                    AddOptionalAttribute("style", style);
+                    AddOptionalAttribute("onclick", onclick);
+                    AddOptionalAttribute("ondblclick", ondblclick);
+                    AddOptionalAttribute("onmousedown", onmousedown);
+                    AddOptionalAttribute("onmouseup", onmouseup);
+                    AddOptionalAttribute("onmouseover", onmouseover);
+                    AddOptionalAttribute("onmousemove", onmousemove);
+                    AddOptionalAttribute("onmouseout", onmouseout);
+                    AddOptionalAttribute("onkeypress", onkeypress);
+                    AddOptionalAttribute("onkeydown", onkeydown);
+                    AddOptionalAttribute("onkeyup", onkeyup);
+                    AddOptionalAttribute("accesskey", accesskey);
+                    AddOptionalAttribute("tabindex", tabindex);
+                    AddOptionalAttribute("onfocus", onfocus);
+                    AddOptionalAttribute("onblur", onblur);
+                    AddOptionalAttribute("charset", charset);
+                    AddOptionalAttribute("type", type);
+                    AddOptionalAttribute("name", name);
+                    AddOptionalAttribute("href", href);
+                    AddOptionalAttribute("hreflang", hreflang);
+                    AddOptionalAttribute("rel", rel);
+                    AddOptionalAttribute("rev", rev);
+                    AddOptionalAttribute("shape", shape);
+                    AddOptionalAttribute("coords", coords);
+                }
+                public virtual Anchor this[Comment Comment]
+                {
+                    get
+                    {
+                        base.Add(Comment);
+                        return this;
+                    }
+                }
+                public virtual Anchor this[string Text]
+                {
+                    get
+                    {
+                        base.Add(Text);
+                        return this;
+                    }
+                }
+                public virtual Anchor this[Text Text]
+                {
+                    get
+                    {
+                        base.Add(Text);
+                        return this;
+                    }
+                }
+                /// <summary>
                 /// The single-child overloads pass their argument to AddLinkedNodeOptional, and the
                 /// sequence overloads pass theirs to AddElementList. Each list overload calls the
                 /// base directly, so overriding a single-child Add in a derived class leaves its

@@ -21,7 +21,7 @@ namespace www_w3_org.Spec1999.xhtml
                     /// </summary>
                     public virtual new ImageMap this[Elements.script script] { get { return new ImageMap(this, script); } }
                     public virtual new ImageMap this[Elements.noscript noscript] { get { return new ImageMap(this, noscript); } }
-                    public virtual new ImageMap this[Elements.area area] { get { return new ImageMap(this, area); } }
+                    public virtual new ImageMap this[Elements.Area area] { get { return new ImageMap(this, area); } }
                     /// <summary>
                     /// A comment returns this object unchanged, so the builder stays an
                     /// ImageMapWithId. Only a script, noscript or area moves it on to ImageMap.
@@ -423,6 +423,15 @@ namespace www_w3_org.Spec1999.xhtml
                 public virtual void Add(ImageMap map) { AddLinkedNodeOptional(map); }
                 public virtual void Add(IEnumerable<ImageMap> map) { AddElementList(map); }
                 public virtual void Add(Elements.@object @object) { AddLinkedNodeOptional(@object); }
+                public virtual void Add(IEnumerable<Elements.@object> @object) { AddElementList(@object); }
+                public virtual void Add(Insertion ins) { AddLinkedNodeOptional(ins); }
+                public virtual void Add(IEnumerable<Insertion> ins) { AddElementList(ins); }
+                public virtual void Add(Deletion del) { AddLinkedNodeOptional(del); }
+                public virtual void Add(IEnumerable<Deletion> del) { AddElementList(del); }
+                public virtual void Add(script script) { AddLinkedNodeOptional(script); }
+                public virtual void Add(IEnumerable<script> script) { AddElementList(script); }
+                public virtual void Add(noscript noscript) { AddLinkedNodeOptional(noscript); }
+                public virtual void Add(IEnumerable<noscript> noscript) { AddElementList(noscript); }
             }
         }
     }

@@ -9,6 +9,27 @@ namespace www_w3_org.Spec1999.xhtml
 		{
 			public partial class legend : TalnoTec.Xml.Linked.Element.Mixed
 			{
+				internal legend(Implementation Implementation, string id = null, string @class = null, string title = null, string dir = null, string lang = null, string style = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null, string accesskey = null)
+				{
+					SetUp(Implementation, "http://www.w3.org/1999/xhtml", "legend");
+					AddOptionalAttribute("id", id);
+					AddOptionalAttribute("class", @class);
+					AddOptionalAttribute("title", title);
+					AddOptionalAttribute("dir", dir);
+					AddOptionalAttribute("lang", lang);
+					AddOptionalAttribute("style", style);
+					AddOptionalAttribute("onclick", onclick);
+					AddOptionalAttribute("ondblclick", ondblclick);
+					AddOptionalAttribute("onmousedown", onmousedown);
+					AddOptionalAttribute("onmouseup", onmouseup);
+					AddOptionalAttribute("onmouseover", onmouseover);
+					AddOptionalAttribute("onmousemove", onmousemove);
+					AddOptionalAttribute("onmouseout", onmouseout);
+					AddOptionalAttribute("onkeypress", onkeypress);
+					AddOptionalAttribute("onkeydown", onkeydown);
+					AddOptionalAttribute("onkeyup", onkeyup);
+					AddOptionalAttribute("accesskey", accesskey);
+				}
 
 				/// <summary>
 				/// legend is partial, and these overloads extend the children it accepts. Each

@@ -1,6 +1,7 @@
 using TalnoTec.Xml;
 using TalnoTec.Xml.Linked;
 using TalnoTec.Xml.Naming;
+using Element = TalnoTec.Xml.Linked.Element;
 namespace www_w3_org.Spec1999.xhtml
 {
 	public partial class XhtmlDocument : Implementation

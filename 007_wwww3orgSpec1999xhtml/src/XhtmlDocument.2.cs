@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 using TalnoTec.Xml;
 using TalnoTec.Xml.Linked;
+using Element = TalnoTec.Xml.Linked.Element;
 
 namespace www_w3_org.Spec1999.xhtml {
     public partial class XhtmlDocument : Implementation {

@@ -1003,6 +1003,58 @@ public partial class XhtmlDocument :TalnoTec.Xml.Implementation {
 				// Adds a table through the single-node path, like the other block children.
 				AddLinkedNodeOptional(table);
 			}
+			/// <param name="table">Add table</param>
+			public virtual void Add(global::System.Collections.Generic.IEnumerable<global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.table> table) {
+				AddElementList(table);
+			}
+			/// <param name="form">Add form</param>
+			public virtual void Add(global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.Form form) {
+				AddLinkedNodeOptional(form);
+			}
+			/// <param name="form">Add form</param>
+			public virtual void Add(global::System.Collections.Generic.IEnumerable<global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.Form> form) {
+				AddElementList(form);
+			}
+			/// <param name="fieldset">Add fieldset</param>
+			public virtual void Add(global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.fieldset fieldset) {
+				AddLinkedNodeOptional(fieldset);
+			}
+			/// <param name="fieldset">Add fieldset</param>
+			public virtual void Add(global::System.Collections.Generic.IEnumerable<global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.fieldset> fieldset) {
+				AddElementList(fieldset);
+			}
+			/// <param name="ins">Add ins</param>
+			public virtual void Add(global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.Insertion ins) {
+				AddLinkedNodeOptional(ins);
+			}
+			/// <param name="ins">Add ins</param>
+			public virtual void Add(global::System.Collections.Generic.IEnumerable<global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.Insertion> ins) {
+				AddElementList(ins);
+			}
+			/// <param name="del">Add del</param>
+			public virtual void Add(global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.Deletion del) {
+				AddLinkedNodeOptional(del);
+			}
+			/// <param name="del">Add del</param>
+			public virtual void Add(global::System.Collections.Generic.IEnumerable<global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.Deletion> del) {
+				AddElementList(del);
+			}
+			/// <param name="script">Add script</param>
+			public virtual void Add(global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.script script) {
+				AddLinkedNodeOptional(script);
+			}
+			/// <param name="script">Add script</param>
+			public virtual void Add(global::System.Collections.Generic.IEnumerable<global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.script> script) {
+				AddElementList(script);
+			}
+			/// <param name="noscript">Add noscript</param>
+			public virtual void Add(global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.noscript noscript) {
+				AddLinkedNodeOptional(noscript);
+			}
+			/// <param name="noscript">Add noscript</param>
+			public virtual void Add(global::System.Collections.Generic.IEnumerable<global::www_w3_org.Spec1999.xhtml.XhtmlDocument.Elements.noscript> noscript) {
+				AddElementList(noscript);
+			}
 		}
 	}
 }

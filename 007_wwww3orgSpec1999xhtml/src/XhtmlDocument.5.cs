@@ -19,7 +19,7 @@ namespace www_w3_org.Spec1999.xhtml
                 /// <summary>
                 /// Adds the items in the order the sequence yields them.
                 /// </summary>
-                public virtual void Add(IEnumerable<li> li) { AddElementList(li); }
+                public virtual void Add(IEnumerable<ListItem> li) { AddElementList(li); }
 
                 public class UnorderedListAttributes : NotMixed // Required children are missing. If a child is required to make a certain minimum number of repetitions, that minimum is there. You can add optional children and comments.
                 {
@@ -80,7 +80,7 @@ namespace www_w3_org.Spec1999.xhtml
                     /// The new list is built from this stage together with that item, and later
                     /// items go through the list's own indexers and Add.
                     /// </summary>
-                    public virtual UnorderedList this[li li] { get { return new UnorderedList(this, li); } }
+                    public virtual UnorderedList this[ListItem li] { get { return new UnorderedList(this, li); } }
 
                     /// <summary>
                     /// The new modifier hides the base Comment indexer so the chain keeps this
@@ -113,22 +113,22 @@ namespace www_w3_org.Spec1999.xhtml
                 /// Each indexer adds and returns this, so items chain in call order, as in
                 /// ol[li1][li2].
                 /// </summary>
-                public virtual OrderedList this[li li] { get { Add(li); return this; } }
+                public virtual OrderedList this[ListItem li] { get { Add(li); return this; } }
 
                 /// <summary>
                 /// The whole sequence is added in enumeration order. The required first li has
                 /// already been supplied through the attribute stage.
                 /// </summary>
-                public virtual OrderedList this[IEnumerable<li> li] { get { Add(li); return this; } }
+                public virtual OrderedList this[IEnumerable<ListItem> li] { get { Add(li); return this; } }
 
                 /// <summary>
                 /// The new modifier keeps the chain typed as OrderedList rather than the base type.
                 /// </summary>
                 public new virtual OrderedList this[Comment Comment] { get { Add(Comment); return this; } }
 
-                public virtual void Add(li li) { AddLinkedNodeOptional(li); }
+                public virtual void Add(ListItem li) { AddLinkedNodeOptional(li); }
 
-                public virtual void Add(IEnumerable<li> li) { AddElementList(li); }
+                public virtual void Add(IEnumerable<ListItem> li) { AddElementList(li); }
 
                 /// <summary>
                 /// This is the attribute stage of an ol. The content model requires one or more li,
@@ -184,7 +184,7 @@ namespace www_w3_org.Spec1999.xhtml
                     /// The first li creates the OrderedList. The list's constructor takes this
                     /// stage and that element, and later children are added to the list itself.
                     /// </summary>
-                    public virtual OrderedList this[li li] { get { return new OrderedList(this, li); } }
+                    public virtual OrderedList this[ListItem li] { get { return new OrderedList(this, li); } }
 
                     /// <summary>
                     /// Hides the base indexer so a comment placed before the first li keeps the

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using TalnoTec.Xml;
 using TalnoTec.Xml.Linked;
+using Element = TalnoTec.Xml.Linked.Element;
 
 namespace www_w3_org.Spec1999.xhtml {
 
@@ -324,6 +325,20 @@ namespace www_w3_org.Spec1999.xhtml {
 				public virtual void Add(IEnumerable<select> select) { AddElementList(select); }
 				public virtual void Add(textarea textarea) { AddLinkedNodeOptional(textarea); }
 				public virtual void Add(IEnumerable<textarea> textarea) { AddElementList(textarea); }
+				public virtual void Add(label label) { AddLinkedNodeOptional(label); }
+				public virtual void Add(IEnumerable<label> label) { AddElementList(label); }
+				public virtual void Add(button button) { AddLinkedNodeOptional(button); }
+				public virtual void Add(IEnumerable<button> button) { AddElementList(button); }
+				public virtual void Add(Ruby ruby) { AddLinkedNodeOptional(ruby); }
+				public virtual void Add(IEnumerable<Ruby> ruby) { AddElementList(ruby); }
+				public virtual void Add(Insertion ins) { AddLinkedNodeOptional(ins); }
+				public virtual void Add(IEnumerable<Insertion> ins) { AddElementList(ins); }
+				public virtual void Add(Deletion del) { AddLinkedNodeOptional(del); }
+				public virtual void Add(IEnumerable<Deletion> del) { AddElementList(del); }
+				public virtual void Add(script script) { AddLinkedNodeOptional(script); }
+				public virtual void Add(IEnumerable<script> script) { AddElementList(script); }
+				public virtual void Add(noscript noscript) { AddLinkedNodeOptional(noscript); }
+				public virtual void Add(IEnumerable<noscript> noscript) { AddElementList(noscript); }
 			}
 		}
 	}

@@ -438,6 +438,238 @@ namespace www_w3_org.Spec1999.xhtml
                         return this;
                     }
                 }
+
+                public virtual BidiOverride this[Comment Comment]
+                {
+                    get
+                    {
+                        base.Add(Comment);
+                        return this;
+                    }
+                }
+
+                public virtual BidiOverride this[string Text]
+                {
+                    get
+                    {
+                        base.Add(Text);
+                        return this;
+                    }
+                }
+
+                public virtual BidiOverride this[Text Text]
+                {
+                    get
+                    {
+                        base.Add(Text);
+                        return this;
+                    }
+                }
+
+                public virtual void Add(LineBreak br)
+                {
+                    AddLinkedNodeOptional(br);
+                }
+
+                public virtual void Add(IEnumerable<LineBreak> br)
+                {
+                    AddElementList(br);
+                }
+
+                public virtual void Add(Span span)
+                {
+                    AddLinkedNodeOptional(span);
+                }
+
+                public virtual void Add(IEnumerable<Span> span)
+                {
+                    AddElementList(span);
+                }
+
+                public virtual void Add(Emphasis em)
+                {
+                    AddLinkedNodeOptional(em);
+                }
+
+                public virtual void Add(IEnumerable<Emphasis> em)
+                {
+                    AddElementList(em);
+                }
+
+                public virtual void Add(strong strong)
+                {
+                    AddLinkedNodeOptional(strong);
+                }
+
+                public virtual void Add(IEnumerable<strong> strong)
+                {
+                    AddElementList(strong);
+                }
+
+                public virtual void Add(Definition dfn)
+                {
+                    AddLinkedNodeOptional(dfn);
+                }
+
+                public virtual void Add(IEnumerable<Definition> dfn)
+                {
+                    AddElementList(dfn);
+                }
+
+                public virtual void Add(Code code)
+                {
+                    AddLinkedNodeOptional(code);
+                }
+
+                public virtual void Add(IEnumerable<Code> code)
+                {
+                    AddElementList(code);
+                }
+
+                public virtual void Add(Sample samp)
+                {
+                    AddLinkedNodeOptional(samp);
+                }
+
+                public virtual void Add(IEnumerable<Sample> samp)
+                {
+                    AddElementList(samp);
+                }
+
+                public virtual void Add(Keyboard kbd)
+                {
+                    AddLinkedNodeOptional(kbd);
+                }
+
+                public virtual void Add(IEnumerable<Keyboard> kbd)
+                {
+                    AddElementList(kbd);
+                }
+
+                public virtual void Add(Variable var)
+                {
+                    AddLinkedNodeOptional(var);
+                }
+
+                public virtual void Add(IEnumerable<Variable> var)
+                {
+                    AddElementList(var);
+                }
+
+                public virtual void Add(Citation cite)
+                {
+                    AddLinkedNodeOptional(cite);
+                }
+
+                public virtual void Add(IEnumerable<Citation> cite)
+                {
+                    AddElementList(cite);
+                }
+
+                public virtual void Add(Abbreviation abbr)
+                {
+                    AddLinkedNodeOptional(abbr);
+                }
+
+                public virtual void Add(IEnumerable<Abbreviation> abbr)
+                {
+                    AddElementList(abbr);
+                }
+
+                public virtual void Add(acronym acronym)
+                {
+                    AddLinkedNodeOptional(acronym);
+                }
+
+                public virtual void Add(IEnumerable<acronym> acronym)
+                {
+                    AddElementList(acronym);
+                }
+
+                public virtual void Add(Quotation q)
+                {
+                    AddLinkedNodeOptional(q);
+                }
+
+                public virtual void Add(IEnumerable<Quotation> q)
+                {
+                    AddElementList(q);
+                }
+
+                public virtual void Add(Teletype tt)
+                {
+                    AddLinkedNodeOptional(tt);
+                }
+
+                public virtual void Add(IEnumerable<Teletype> tt)
+                {
+                    AddElementList(tt);
+                }
+
+                public virtual void Add(Italic i)
+                {
+                    AddLinkedNodeOptional(i);
+                }
+
+                public virtual void Add(IEnumerable<Italic> i)
+                {
+                    AddElementList(i);
+                }
+
+                public virtual void Add(Bold b)
+                {
+                    AddLinkedNodeOptional(b);
+                }
+
+                public virtual void Add(IEnumerable<Bold> b)
+                {
+                    AddElementList(b);
+                }
+
+                public virtual void Add(BigText big)
+                {
+                    AddLinkedNodeOptional(big);
+                }
+
+                public virtual void Add(IEnumerable<BigText> big)
+                {
+                    AddElementList(big);
+                }
+
+                public virtual void Add(small small)
+                {
+                    AddLinkedNodeOptional(small);
+                }
+
+                public virtual void Add(IEnumerable<small> small)
+                {
+                    AddElementList(small);
+                }
+
+                public virtual void Add(Subscript sub)
+                {
+                    AddLinkedNodeOptional(sub);
+                }
+
+                public virtual void Add(IEnumerable<Subscript> sub)
+                {
+                    AddElementList(sub);
+                }
+
+                public virtual void Add(Superscript sup)
+                {
+                    AddLinkedNodeOptional(sup);
+                }
+
+                public virtual void Add(IEnumerable<Superscript> sup)
+                {
+                    AddElementList(sup);
+                }
+
+                public virtual void Add(BidiOverride bdo)
+                {
+                    AddLinkedNodeOptional(bdo);
+                }
             }
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using TalnoTec.Xml;
 using TalnoTec.Xml.Linked;
+using Linked = TalnoTec.Xml.Linked;
 
 namespace www_w3_org.Spec1999.xhtml
 {

@@ -12,8 +12,52 @@ namespace www_w3_org.Spec1999.xhtml
         {
             public partial class table : NotMixed
             {
+                /// <summary>
+                /// The finished table: Part0 is the state it was made from, and Element, when
+                /// given, is the tbody that finishes it.
+                /// </summary>
+                internal table(global::TalnoTec.Xml.Linked.Element.NotMixed Part0)
+                {
+                    SetUp(Part0);
+                }
+
+                internal table(global::TalnoTec.Xml.Linked.Element.NotMixed Part0, Element Element)
+                {
+                    SetUp(Part0, Element);
+                }
                 public partial class TableStart : NotMixed
                 {
+                    /// <summary>
+                    /// The table element with its attributes, the start of every table the factory
+                    /// makes. Its indexers above decide what may come first.
+                    /// </summary>
+                    internal TableStart(global::TalnoTec.Xml.Implementation Implementation, string id = null, string @class = null, string title = null, string dir = null, string lang = null, string style = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null, string summary = null, string width = null, string border = null, string frame = null, string rules = null, string cellspacing = null, string cellpadding = null)
+                    {
+                        SetUp(Implementation, "http://www.w3.org/1999/xhtml", "table");
+                        AddOptionalAttribute("id", id);
+                        AddOptionalAttribute("class", @class);
+                        AddOptionalAttribute("title", title);
+                        AddOptionalAttribute("dir", dir);
+                        AddOptionalAttribute("lang", lang);
+                        AddOptionalAttribute("style", style);
+                        AddOptionalAttribute("onclick", onclick);
+                        AddOptionalAttribute("ondblclick", ondblclick);
+                        AddOptionalAttribute("onmousedown", onmousedown);
+                        AddOptionalAttribute("onmouseup", onmouseup);
+                        AddOptionalAttribute("onmouseover", onmouseover);
+                        AddOptionalAttribute("onmousemove", onmousemove);
+                        AddOptionalAttribute("onmouseout", onmouseout);
+                        AddOptionalAttribute("onkeypress", onkeypress);
+                        AddOptionalAttribute("onkeydown", onkeydown);
+                        AddOptionalAttribute("onkeyup", onkeyup);
+                        AddOptionalAttribute("summary", summary);
+                        AddOptionalAttribute("width", width);
+                        AddOptionalAttribute("border", border);
+                        AddOptionalAttribute("frame", frame);
+                        AddOptionalAttribute("rules", rules);
+                        AddOptionalAttribute("cellspacing", cellspacing);
+                        AddOptionalAttribute("cellpadding", cellpadding);
+                    }
                     /// <summary>
                     /// Each indexer on TableStart returns the state type for the part it was given,
                     /// so only parts allowed after that one can be chained next. A colgroup moves

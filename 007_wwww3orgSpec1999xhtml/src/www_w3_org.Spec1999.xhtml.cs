@@ -8,10 +8,61 @@ namespace www_w3_org.Spec1999.xhtml
             public partial class Heading5 : global::TalnoTec.Xml.Linked.Element.Mixed
             {
 
+                internal Heading5(global::TalnoTec.Xml.Implementation Implementation , global::System.String id = null  , string @class = null  , global::System.String title = null  , global::System.String dir = null  , global::System.String lang = null  , global::System.String style = null  , global::System.String onclick = null  , global::System.String ondblclick = null  , global::System.String onmousedown = null  , global::System.String onmouseup = null  , global::System.String onmouseover = null  , global::System.String onmousemove = null  , global::System.String onmouseout = null  , global::System.String onkeypress = null  , global::System.String onkeydown = null  , global::System.String onkeyup = null  )
+                {
+                    base.SetUp(
+                        Implementation
+                        , "http://www.w3.org/1999/xhtml"
+                        , "h5"
+                    );
+                    this.AddOptionalAttribute("id", id);
+                    this.AddOptionalAttribute("class", @class);
+                    this.AddOptionalAttribute("title", title);
+                    this.AddOptionalAttribute("dir", dir);
+                    this.AddOptionalAttribute("lang", lang);
+                    this.AddOptionalAttribute("style", style);
+                    this.AddOptionalAttribute("onclick", onclick);
+                    this.AddOptionalAttribute("ondblclick", ondblclick);
+                    this.AddOptionalAttribute("onmousedown", onmousedown);
+                    this.AddOptionalAttribute("onmouseup", onmouseup);
+                    this.AddOptionalAttribute("onmouseover", onmouseover);
+                    this.AddOptionalAttribute("onmousemove", onmousemove);
+                    this.AddOptionalAttribute("onmouseout", onmouseout);
+                    this.AddOptionalAttribute("onkeypress", onkeypress);
+                    this.AddOptionalAttribute("onkeydown", onkeydown);
+                    this.AddOptionalAttribute("onkeyup", onkeyup);
+                }
+
+                public virtual XhtmlDocument.Elements.Heading5 this[global::TalnoTec.Xml.Linked.Comment Comment]
+                {
+                    get
+                    {
+                        this.Add(Comment);
+                        return this;
+                    }
+                }
+
+                public virtual XhtmlDocument.Elements.Heading5 this[string Text]
+                {
+                    get
+                    {
+                        this.Add(Text);
+                        return this;
+                    }
+                }
+
+                public virtual XhtmlDocument.Elements.Heading5 this[global::TalnoTec.Xml.Linked.Text Text]
+                {
+                    get
+                    {
+                        this.Add(Text);
+                        return this;
+                    }
+                }
+
                 /// <summary>
                 /// Heading5 uses the same single and sequence Add pairs as Heading6. Each pair
-                /// accepts one allowed child type of h5, and its constructors and indexers are
-                /// declared elsewhere in the partial class.
+                /// accepts one allowed child type of h5.
                 /// </summary>
                 public virtual void Add(XhtmlDocument.Elements.Quotation q)
                 {

@@ -1,0 +1,64 @@
+using TalnoTec.Xml;
+using TalnoTec.Xml.Linked;
+
+namespace www_w3_org.Spec1999.xhtml
+{
+    public partial class XhtmlDocument
+    {
+        public partial class Elements
+        {
+            /// <summary>
+            /// address holds text and inline elements, like p. Text and comments are added in call order.
+            /// </summary>
+            public class address : TalnoTec.Xml.Linked.Element.Mixed
+            {
+                internal address(Implementation Implementation, string id = null, string @class = null, string title = null, string dir = null, string lang = null, string style = null, string onclick = null, string ondblclick = null, string onmousedown = null, string onmouseup = null, string onmouseover = null, string onmousemove = null, string onmouseout = null, string onkeypress = null, string onkeydown = null, string onkeyup = null)
+                {
+                    this.SetUp(Implementation, "http://www.w3.org/1999/xhtml", "address");
+
+                    AddOptionalAttribute("id", id);
+                    AddOptionalAttribute("class", @class);
+                    AddOptionalAttribute("title", title);
+                    AddOptionalAttribute("dir", dir);
+                    AddOptionalAttribute("lang", lang);
+                    AddOptionalAttribute("style", style);
+                    AddOptionalAttribute("onclick", onclick);
+                    AddOptionalAttribute("ondblclick", ondblclick);
+                    AddOptionalAttribute("onmousedown", onmousedown);
+                    AddOptionalAttribute("onmouseup", onmouseup);
+                    AddOptionalAttribute("onmouseover", onmouseover);
+                    AddOptionalAttribute("onmousemove", onmousemove);
+                    AddOptionalAttribute("onmouseout", onmouseout);
+                    AddOptionalAttribute("onkeypress", onkeypress);
+                    AddOptionalAttribute("onkeydown", onkeydown);
+                    AddOptionalAttribute("onkeyup", onkeyup);
+                }
+
+                public virtual XhtmlDocument.Elements.address this[Comment Comment]
+                {
+                    get
+                    {
+                        base.Add(Comment);
+                        return this;
+                    }
+                }
+                public virtual XhtmlDocument.Elements.address this[string Text]
+                {
+                    get
+                    {
+                        this.Add(Text);
+                        return this;
+                    }
+                }
+                public virtual XhtmlDocument.Elements.address this[Text Text]
+                {
+                    get
+                    {
+                        this.Add(Text);
+                        return this;
+                    }
+                }
+            }
+        }
+    }
+}
