@@ -176,7 +176,7 @@ namespace TalnoTec.Xml.Schema
             var group = particle as XmlSchemaGroupBase;
             var any = particle as XmlSchemaAny;
             if (element != null)
-                model = ContentModel.Symbol(Symbol(element));
+                model = ContentModel.Choice(Substitutes(element).Select(member => ContentModel.Symbol(Symbol(member))).ToList());
             else if (any != null)
                 model = Wildcard(any.Namespace ?? "##any");
             else if (particle is XmlSchemaAll)
@@ -190,6 +190,29 @@ namespace TalnoTec.Xml.Schema
                 return ContentModel.Empty;
             var max = particle.MaxOccurs >= int.MaxValue ? -1 : (int)particle.MaxOccurs;
             return ContentModel.Repeat(model, (int)Math.Min(particle.MinOccurs, int.MaxValue), max);
+        }
+
+        /// <summary>
+        /// The elements that may stand where element is referenced: itself unless it is
+        /// abstract, and the members of its substitution group.
+        /// </summary>
+        IEnumerable<XmlSchemaElement> Substitutes(XmlSchemaElement element)
+        {
+            if (element.RefName.IsEmpty)
+                return new[] { element };
+            var head = (XmlSchemaElement)Set.GlobalElements[element.RefName];
+            var members = Set.GlobalElements.Values.Cast<XmlSchemaElement>().Where(member => member != head && InGroup(member, head.QualifiedName)).ToList();
+            if (!head.IsAbstract || members.Count == 0)
+                members.Insert(0, element);
+            return members;
+        }
+
+        bool InGroup(XmlSchemaElement member, XmlQualifiedName head)
+        {
+            for (var group = member.SubstitutionGroup; !group.IsEmpty; group = ((XmlSchemaElement)Set.GlobalElements[group]).SubstitutionGroup)
+                if (group == head)
+                    return true;
+            return false;
         }
 
         /// <summary>
@@ -218,6 +241,8 @@ namespace TalnoTec.Xml.Schema
             ElementInfo info;
             if (!element.RefName.IsEmpty)
                 info = Global(element.RefName);
+            else if (Set.GlobalElements[element.QualifiedName] == element)
+                info = Global(element.QualifiedName);
             else
             {
                 var key = Tuple.Create(element.QualifiedName, element.ElementSchemaType);
@@ -226,7 +251,6 @@ namespace TalnoTec.Xml.Schema
             }
             return info == null ? ContentModel.Any : Elements.IndexOf(info);
         }
-    
 
         static CodeTypeReference RuntimeType(string name)
         {

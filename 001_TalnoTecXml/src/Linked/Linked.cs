@@ -37,11 +37,6 @@ namespace TalnoTec.Xml.Linked
                 return nodes;
             }
         }
-
-        internal bool IsEmpty
-        {
-            get { return this is EmptyNode; }
-        }
     }
 
     /// <summary>
