@@ -67,11 +67,7 @@ namespace TalnoTec.Xml.Linked.Element
         {
             writer.Markup("<" + _name);
             if (_namespaceName != namespaceName)
-            {
-                writer.Markup(" xmlns=\"");
-                writer.Escaped(_namespaceName, true);
-                writer.Markup("\"");
-            }
+                new AttributeNode("xmlns", _namespaceName).Write(writer, _namespaceName);
             foreach (var attribute in _attributes.Nodes)
                 attribute.Write(writer, _namespaceName);
             var empty = true;
