@@ -298,24 +298,24 @@ namespace TalnoTec.Xml.Schema
             type.BaseTypes.Add(RuntimeType("Linked.Element." + element.Kind));
             elements.Members.Add(type);
 
+            if (element.Kind != ContentKind.NotMixed)
+            {
+                type.Members.Add(ElementConstructor(element));
+                AddFactoryMembers(factory, element, new CodeTypeReference(element.TypeName));
+                if (element.Kind == ContentKind.Mixed)
+                    AddMixedContent(type, element);
+                return;
+            }
+
             var stages = new Stages(element.Model, Symbols(element));
             var start = stages.All[0];
-            var classStage = start.Model.Nullable || element.Kind == ContentKind.Mixed ? start : stages.All.FirstOrDefault(stage => stage.Model.Nullable) ?? start;
+            var classStage = start.Model.Nullable ? start : stages.All.FirstOrDefault(stage => stage.Model.Nullable) ?? start;
             Func<Stage, CodeTypeDeclaration> declaration = stage => stage == classStage ? type : new CodeTypeDeclaration("Stage" + stage.Id);
             var declarations = stages.All.ToDictionary(stage => stage, declaration);
             Func<Stage, string> typeName = stage => stage == classStage ? element.TypeName : element.TypeName + ".Stage" + stage.Id;
 
-            var startType = new CodeTypeReference(typeName(start));
             declarations[start].Members.Add(ElementConstructor(element));
-            AddFactoryMembers(factory, element, startType);
-            if (element.Kind != ContentKind.NotMixed && element.Kind != ContentKind.Mixed)
-                return;
-            if (element.Kind == ContentKind.Mixed)
-            {
-                AddMixedContent(type, element);
-                return;
-            }
-
+            AddFactoryMembers(factory, element, new CodeTypeReference(typeName(start)));
             var notMixed = RuntimeType("Linked.Element.NotMixed");
             var part0 = new CodeParameterDeclarationExpression(notMixed, "Part0");
             var child = new CodeParameterDeclarationExpression(RuntimeType("Linked.Element.Element"), "Element");
