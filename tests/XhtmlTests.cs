@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Linq;
+using Microsoft.CodeAnalysis;
+using Microsoft.CodeAnalysis.CSharp;
 using TalnoTec.Xml.Linked;
 using www_w3_org.Spec1999.xhtml;
 using Xunit;
@@ -30,6 +35,36 @@ namespace Tests
                 + "<table summary=\"numbers\"><tr><td>1</td><td>2</td></tr><tr><td>3</td><td>4</td></tr></table>"
                 + "</body></html>",
                 page.ToString());
+        }
+
+        [Fact]
+        public void TableWithCaptionColsHeadFootAndBodyAndAFieldsetLegendPrintInOrder()
+        {
+            XhtmlDocument.Elements.table table = d.table
+                [d.caption["Totals"]]
+                [d.col][d.col_(span: "2")]
+                [d.thead[d.Tr[d.ThWithAttributes()["Name"]]]]
+                [d.tfoot[d.Tr[d.td["Sum"]]]]
+                [d.tbody[d.Tr[d.td["a"]]][d.Tr[d.td["b"]]]];
+            var form = d.form_("/send")[d.fieldset[d.legend["Who"]]];
+
+            Assert.Equal(
+                "<table xmlns=\"http://www.w3.org/1999/xhtml\"><caption>Totals</caption><col/><col span=\"2\"/>"
+                + "<thead><tr><th>Name</th></tr></thead><tfoot><tr><td>Sum</td></tr></tfoot>"
+                + "<tbody><tr><td>a</td></tr><tr><td>b</td></tr></tbody></table>",
+                table.ToString());
+            Assert.Equal("<form xmlns=\"http://www.w3.org/1999/xhtml\" action=\"/send\"><fieldset><legend>Who</legend></fieldset></form>", form.ToString());
+
+            var lines = new[] { "d.table[d.caption][d.Tr[d.td]]", "d.table[d.caption][d.caption]", "d.table[d.col][d.caption]" };
+            var driver = "static class Driver { static void Run(www_w3_org.Spec1999.xhtml.XhtmlDocument d) {\n"
+                + string.Concat(lines.Select((line, i) => "object o" + i + " = " + line + ";\n")) + "} }";
+            var references = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator)
+                .Append(typeof(XhtmlDocument).Assembly.Location).Append(typeof(Text).Assembly.Location)
+                .Select(path => MetadataReference.CreateFromFile(path));
+            var errors = CSharpCompilation.Create("Driver", new[] { CSharpSyntaxTree.ParseText(driver) }, references,
+                new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary)).GetDiagnostics().Where(e => e.Severity == DiagnosticSeverity.Error);
+
+            Assert.Equal(new[] { 2, 3 }, errors.Select(e => e.Location.GetLineSpan().StartLinePosition.Line).Distinct().OrderBy(line => line));
         }
 
         [Fact]

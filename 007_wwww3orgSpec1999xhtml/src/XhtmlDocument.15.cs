@@ -31,6 +31,33 @@ namespace www_w3_org.Spec1999.xhtml
 					AddOptionalAttribute("accesskey", accesskey);
 				}
 
+				public virtual XhtmlDocument.Elements.legend this[string Text]
+				{
+					get
+					{
+						this.Add(Text);
+						return this;
+					}
+				}
+
+				public virtual XhtmlDocument.Elements.legend this[TalnoTec.Xml.Linked.Text Text]
+				{
+					get
+					{
+						this.Add(Text);
+						return this;
+					}
+				}
+
+				public virtual XhtmlDocument.Elements.legend this[TalnoTec.Xml.Linked.Comment Comment]
+				{
+					get
+					{
+						this.Add(Comment);
+						return this;
+					}
+				}
+
 				/// <summary>
 				/// legend is partial, and these overloads extend the children it accepts. Each
 				/// single element goes through AddLinkedNodeOptional.

@@ -59,6 +59,26 @@ namespace www_w3_org.Spec1999.xhtml
                         AddOptionalAttribute("cellpadding", cellpadding);
                     }
                     /// <summary>
+                    /// A caption may only come first, so it moves to TableWithCaption, which has
+                    /// every indexer below except caption.
+                    /// </summary>
+                    public virtual C.table.TableWithCaption this[C.caption caption]
+                    {
+                        get
+                        {
+                            return new C.table.TableWithCaption(this, caption);
+                        }
+                    }
+
+                    public virtual C.table.TableWithCols this[C.col col]
+                    {
+                        get
+                        {
+                            return new C.table.TableWithCols(this, col);
+                        }
+                    }
+
+                    /// <summary>
                     /// Each indexer on TableStart returns the state type for the part it was given,
                     /// so only parts allowed after that one can be chained next. A colgroup moves
                     /// to TableWithColgroups, which still takes more colgroups.
@@ -136,6 +156,75 @@ namespace www_w3_org.Spec1999.xhtml
                         }
                     }
 
+                }
+
+                /// <summary>
+                /// The caption state: after the caption, what TableStart allows, but no second
+                /// caption.
+                /// </summary>
+                public class TableWithCaption : NotMixed
+                {
+                    internal TableWithCaption(global::TalnoTec.Xml.Linked.Element.NotMixed Part0, Element Element)
+                    {
+                        SetUp(Part0, Element);
+                    }
+
+                    public virtual C.table.TableWithCols this[C.col col]
+                    {
+                        get
+                        {
+                            return new C.table.TableWithCols(this, col);
+                        }
+                    }
+
+                    public virtual C.table.TableWithColgroups this[C.colgroup colgroup]
+                    {
+                        get
+                        {
+                            return new C.table.TableWithColgroups(this, colgroup);
+                        }
+                    }
+
+                    public virtual C.table.TableWithHead this[C.thead thead]
+                    {
+                        get
+                        {
+                            return new C.table.TableWithHead(this, thead);
+                        }
+                    }
+
+                    public virtual C.table.TableWithFoot this[C.tfoot tfoot]
+                    {
+                        get
+                        {
+                            return new C.table.TableWithFoot(this, tfoot);
+                        }
+                    }
+
+                    public virtual C.table this[C.tbody tbody]
+                    {
+                        get
+                        {
+                            return new C.table(this, tbody);
+                        }
+                    }
+
+                    public virtual C.table.TableWithRows this[C.tr tr]
+                    {
+                        get
+                        {
+                            return new C.table.TableWithRows(this, tr);
+                        }
+                    }
+
+                    public virtual C.table.TableWithCaption this[global::TalnoTec.Xml.Linked.Comment Comment]
+                    {
+                        get
+                        {
+                            base.Add(Comment);
+                            return this;
+                        }
+                    }
                 }
 
                 /// <summary>
