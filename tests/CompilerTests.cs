@@ -26,16 +26,24 @@ namespace Tests
         {
             var code = new StringWriter();
             new CSharpCodeProvider().GenerateCodeFromCompileUnit(new Compiler().Load(Schema), code, new CodeGeneratorOptions());
-            var references = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator)
-                .Append(typeof(TalnoTec.Xml.Node).Assembly.Location)
-                .Select(path => MetadataReference.CreateFromFile(path));
             var net10 = new CSharpParseOptions(LanguageVersion.CSharp14);
             return CSharpCompilation.Create("Generated",
                 new[] { CSharpSyntaxTree.ParseText(code.ToString(), net10, "generated.cs"), CSharpSyntaxTree.ParseText(Usings + driver, net10, "driver.cs") },
-                references, new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary));
+                References(), new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary));
         }
 
-        static Diagnostic[] Errors(CSharpCompilation compilation)
+        /// <summary>
+        /// The platform's assemblies, TalnoTec.Xml and the given ones, as references for a compilation.
+        /// </summary>
+        internal static MetadataReference[] References(params Assembly[] assemblies)
+        {
+            return ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator)
+                .Append(typeof(TalnoTec.Xml.Node).Assembly.Location)
+                .Concat(assemblies.Select(assembly => assembly.Location))
+                .Select(path => MetadataReference.CreateFromFile(path)).ToArray();
+        }
+
+        internal static Diagnostic[] Errors(CSharpCompilation compilation)
         {
             return compilation.GetDiagnostics().Where(d => d.Severity == DiagnosticSeverity.Error).ToArray();
         }

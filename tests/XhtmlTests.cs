@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp;
@@ -58,11 +56,8 @@ namespace Tests
             var lines = new[] { "d.table[d.caption][d.Tr[d.td]]", "d.table[d.caption][d.caption]", "d.table[d.col][d.caption]" };
             var driver = "static class Driver { static void Run(www_w3_org.Spec1999.xhtml.XhtmlDocument d) {\n"
                 + string.Concat(lines.Select((line, i) => "object o" + i + " = " + line + ";\n")) + "} }";
-            var references = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator)
-                .Append(typeof(XhtmlDocument).Assembly.Location).Append(typeof(Text).Assembly.Location)
-                .Select(path => MetadataReference.CreateFromFile(path));
-            var errors = CSharpCompilation.Create("Driver", new[] { CSharpSyntaxTree.ParseText(driver) }, references,
-                new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary)).GetDiagnostics().Where(e => e.Severity == DiagnosticSeverity.Error);
+            var errors = CompilerTests.Errors(CSharpCompilation.Create("Driver", new[] { CSharpSyntaxTree.ParseText(driver) },
+                CompilerTests.References(typeof(XhtmlDocument).Assembly), new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary)));
 
             Assert.Equal(new[] { 2, 3 }, errors.Select(e => e.Location.GetLineSpan().StartLinePosition.Line).Distinct().OrderBy(line => line));
         }
